@@ -39,6 +39,11 @@ namespace VibrationDemoApp
 		private System.Windows.Forms.Button btnOk;									// OKボタン
 
 		/// <summary>
+		/// キャンセルボタン
+		/// </summary>
+		private System.Windows.Forms.Button btnCancel;								// キャンセルボタン
+
+		/// <summary>
 		/// ファイルを開く
 		/// </summary>
 		private System.Windows.Forms.Button btnOpen;								// ファイルを開く
@@ -227,6 +232,7 @@ namespace VibrationDemoApp
 			this.components = new System.ComponentModel.Container();
 			this.dataGridView = new System.Windows.Forms.DataGridView();
 			this.btnOk = new System.Windows.Forms.Button();
+			this.btnCancel = new System.Windows.Forms.Button();
 			this.btnOpen = new System.Windows.Forms.Button();
 			this.labelFileName = new System.Windows.Forms.Label();
 			this.toolTip = new System.Windows.Forms.ToolTip(this.components);
@@ -251,7 +257,7 @@ namespace VibrationDemoApp
 			// btnOk
 			// 
 			this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnOk.Location = new System.Drawing.Point(420, 459);
+			this.btnOk.Location = new System.Drawing.Point(324, 459);
 			this.btnOk.Margin = new System.Windows.Forms.Padding(4);
 			this.btnOk.Name = "btnOk";
 			this.btnOk.Size = new System.Drawing.Size(88, 29);
@@ -259,6 +265,18 @@ namespace VibrationDemoApp
 			this.btnOk.Text = "OK";
 			this.btnOk.UseVisualStyleBackColor = true;
 			this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+			// 
+			// btnCancel
+			// 
+			this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.btnCancel.Location = new System.Drawing.Point(420, 459);
+			this.btnCancel.Margin = new System.Windows.Forms.Padding(4);
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Size = new System.Drawing.Size(88, 29);
+			this.btnCancel.TabIndex = 4;
+			this.btnCancel.Text = "キャンセル";
+			this.btnCancel.UseVisualStyleBackColor = true;
+			this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
 			// 
 			// btnOpen
 			// 
@@ -291,6 +309,7 @@ namespace VibrationDemoApp
 			this.Controls.Add(this.labelFileName);
 			this.Controls.Add(this.btnOpen);
 			this.Controls.Add(this.btnOk);
+			this.Controls.Add(this.btnCancel);
 			this.Controls.Add(this.dataGridView);
 			this.MinimumSize = new System.Drawing.Size(231, 115);
 			this.Name = "IdLabelForm";

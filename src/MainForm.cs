@@ -94,6 +94,8 @@ namespace VibrationDemoApp {
         }
         System.Threading.Thread.Sleep(100);
         this.menuItemStart_Click(null, null);      // 受信処理開始
+      } else {
+        this.Close();
       }
     }
 

@@ -8,6 +8,7 @@ using ZedGraph;
 using System.IO;
 using System.Text;
 using System.Linq;
+using Label = System.Windows.Forms.Label;
 
 
 namespace VibrationDemoApp {
