@@ -113,9 +113,9 @@ namespace VibrationDemoApp
 			// ファイル保存
 			if(owner.saveLabelFile() == 0)
 			{
-				// The form is hidden rather than closed so that the same instance can be shown
-				// again; it stays open if saving fails.
-				this.Hide();
+				// Closing a form shown with ShowDialog only hides it, so the same instance can be
+				// shown again and the owner is enabled again; it stays open if saving fails.
+				this.Close();
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace VibrationDemoApp
 		/********************************/
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
-			this.Hide();
+			this.Close();
 		}
 
 		/********************************/

@@ -19,7 +19,7 @@ using Xunit;
 /// dialogs: message boxes are confirmed with their first button and their captions recorded,
 /// other dialogs are handed to the queued drivers.
 /// </summary>
-sealed class App : IDisposable
+public sealed class App : IDisposable
 {
 	static readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
 
@@ -47,6 +47,7 @@ sealed class App : IDisposable
 	public TcpClient Peer;
 	readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
 	bool driving;
+	Exception driverError;
 
 	public App()
 	{
@@ -60,19 +61,27 @@ sealed class App : IDisposable
 			}
 			Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
 			if (driving || top == null || Drivers.Count == 0) return;
+			// posted, so that this timer goes on ticking in the message boxes that the driver opens
 			driving = true;
-			try { Drivers.Dequeue()(top); } finally { driving = false; }
+			Action<Form> driver = Drivers.Dequeue();
+			top.BeginInvoke((Action)(() => {
+				try { driver(top); } catch (Exception ex) { driverError = ex; } finally { driving = false; }
+			}));
 		};
 		timer.Start();
 	}
 
-	/// <summary>Starts MainForm and connects it over TCP/IP to a listener of the test, through PortSelectForm.</summary>
-	public static App Start()
+	/// <summary>
+	/// Starts MainForm and connects it over TCP/IP to a listener of the test through PortSelectForm,
+	/// after handing the dialog to the given tries first.
+	/// </summary>
+	public static App Start(params Action<Form>[] firstTries)
 	{
 		var app = new App();
 		app.Listener = new TcpListener(IPAddress.Loopback, 0);
 		app.Listener.Start();
-		app.Drivers.Enqueue(f => app.Connect(f, "127.0.0.1", ((IPEndPoint)app.Listener.LocalEndpoint).Port.ToString()));
+		foreach (Action<Form> attempt in firstTries) app.Drivers.Enqueue(attempt);
+		app.Drivers.Enqueue(f => Connect(f, "127.0.0.1", app.Port));
 		app.Form = new MainForm();
 		app.Form.option.isFlash = false;
 		app.Form.Show();
@@ -81,12 +90,19 @@ sealed class App : IDisposable
 		return app;
 	}
 
-	public void Connect(Form dialog, string ip, string port)
+	public string Port => ((IPEndPoint)Listener.LocalEndpoint).Port.ToString();
+
+	public static void Connect(Form dialog, string ip, string port)
 	{
 		Find<RadioButton>(dialog, "radioTcp").Checked = true;
 		Find<TextBox>(dialog, "textIpAddr").Text = ip;
 		Find<TextBox>(dialog, "textPortNum").Text = port;
 		Find<Button>(dialog, "btnConnect").PerformClick();
+	}
+
+	public ToolStripItem Menu(string parent, string name)
+	{
+		return MenuItem(Find<MenuStrip>(Form, "menuStrip"), parent, name);
 	}
 
 	/// <summary>Answers a save or open file dialog with the given path.</summary>
@@ -118,10 +134,16 @@ sealed class App : IDisposable
 	{
 		var end = DateTime.Now.AddMilliseconds(timeoutMs);
 		while (!until()) {
+			ThrowDriverError();
 			Assert.True(DateTime.Now < end, "timed out waiting");
 			Application.DoEvents();
 			Thread.Sleep(10);
 		}
+	}
+
+	void ThrowDriverError()
+	{
+		if (driverError != null) ExceptionDispatchInfo.Capture(driverError).Throw();
 	}
 
 	/// <summary>Sends lines from the gateway side and waits until the condition holds.</summary>
@@ -151,13 +173,16 @@ sealed class App : IDisposable
 
 	public void Dispose()
 	{
-		if (Form != null && !Form.IsDisposed) {
-			Form.Close();
-			Pump(() => Form.IsDisposed || !Form.Visible);
+		try {
+			if (Form != null && !Form.IsDisposed) {
+				Form.Close();
+				Pump(() => Form.IsDisposed || !Form.Visible);
+			}
+		} finally {
+			Peer?.Close();
+			Listener?.Stop();
+			timer.Stop();
+			timer.Dispose();
 		}
-		Peer?.Close();
-		Listener?.Stop();
-		timer.Stop();
-		timer.Dispose();
 	}
 }
