@@ -53,8 +53,8 @@ namespace VibrationDemoApp
 				// 行タイトル
 				System.Windows.Forms.Label label = new System.Windows.Forms.Label();
 				label.Text = owner.config.ITEM_VIBRATION_TH[i];
+				label.AutoSize = true;
 				label.Location = new Point(16, y + 4);
-				label.Size = new Size(90, 12);
 				this.Controls.Add(label);
 
 				// 項目
