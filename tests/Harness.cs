@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -29,6 +31,12 @@ public sealed class App : IDisposable
 		thread.SetApartmentState(ApartmentState.STA);
 		thread.IsBackground = true;
 		thread.Start();
+		// the threshold classes start from their defaults in every run
+		var settings = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("VibrationDemoApp.Properties.Settings1").GetProperty("Default").GetValue(null);
+		foreach (SettingsProperty p in settings.Properties) {
+			settings[p.Name] = Convert.ChangeType(p.DefaultValue, p.PropertyType, CultureInfo.InvariantCulture);
+		}
+		settings.Save();
 	}
 
 	public static void Ui(Action body)
@@ -46,7 +54,7 @@ public sealed class App : IDisposable
 	public TcpListener Listener;
 	public TcpClient Peer;
 	readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-	bool driving;
+	readonly HashSet<Form> driving = new HashSet<Form>();
 	Exception driverError;
 
 	public App()
@@ -60,12 +68,12 @@ public sealed class App : IDisposable
 				}
 			}
 			Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-			if (driving || top == null || Drivers.Count == 0) return;
-			// posted, so that this timer goes on ticking in the message boxes that the driver opens
-			driving = true;
+			if (top == null || driving.Contains(top) || Drivers.Count == 0) return;
+			// posted, so that this timer goes on ticking in the dialogs that the driver opens
+			driving.Add(top);
 			Action<Form> driver = Drivers.Dequeue();
 			top.BeginInvoke((Action)(() => {
-				try { driver(top); } catch (Exception ex) { driverError = ex; } finally { driving = false; }
+				try { driver(top); } catch (Exception ex) { driverError = ex; top.Close(); } finally { driving.Remove(top); }
 			}));
 		};
 		timer.Start();

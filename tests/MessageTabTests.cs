@@ -56,4 +56,24 @@ public class MessageTabTests
 			}
 		});
 	}
+
+	[Fact]
+	public void LinesSplitAcrossReadsAreJoinedNulPaddingIsTrimmedAndTheLogKeepsItsLast99Lines()
+	{
+		App.Ui(() => {
+			using (var app = App.Start()) {
+				var log = App.Find<RichTextBox>(App.Find<Control>(app.Form, "TabMessagePage"), "richTextLog");
+				DateTime polled = DateTime.Now.AddMilliseconds(600);
+				app.Send("\0\0PART", () => DateTime.Now > polled);
+				Assert.Equal("", log.Text);
+				app.Send("IAL\0\r\n", () => log.Text.Contains("IAL"));
+				Assert.EndsWith(" ,PARTIAL@\n", log.Text.Replace("\r", ""));
+
+				app.Send(string.Concat(Enumerable.Range(1, 105).Select(i => "L" + i.ToString("D3") + "\r\n")), () => log.Text.Contains("L105"));
+				string[] lines = log.Text.Replace("\r", "").TrimEnd('\n').Split('\n');
+				Assert.Equal(99, lines.Length);
+				Assert.EndsWith(" ,L007", lines[0]);
+			}
+		});
+	}
 }

@@ -132,6 +132,16 @@ public class VibrationTabTests
 				Assert.EndsWith(",5,３軸合成,0.500,1.234,0.020", rows[1]);
 				Assert.EndsWith(",5,３軸速度,,,,0.100,0.200,0.300", rows[2]);
 				Assert.EndsWith(",5,温度,,,,,,,-4.2", rows[3]);
+
+				// stopped, then started again on the same file: no second header
+				app.Menu("menuItemTool", "menuItemRecordData").PerformClick();
+				Assert.False(app.Form.isRecording);
+				app.Drivers.Enqueue(f => App.ChooseFile(f, path));
+				app.Menu("menuItemTool", "menuItemRecordData").PerformClick();
+				app.Send(App.Frame(5, "01", App.Temperature(3)), () => Cell(page, 0, 5).Text == "3.0");
+				rows = File.ReadAllLines(path, Encoding.GetEncoding(932));
+				Assert.Equal(5, rows.Length);
+				Assert.EndsWith(",5,温度,,,,,,,3.0", rows[4]);
 			}
 		});
 	}
@@ -150,6 +160,50 @@ public class VibrationTabTests
 				app.Menu("menuItemTool", "menuItemGraphClear").PerformClick();
 				Assert.Equal(0, curve.Points.Count);
 				Assert.All(Enumerable.Range(0, 6), r => Assert.Equal("", Cell(page, 0, r).Text));
+			}
+		});
+	}
+
+	[Fact]
+	public void PointsOfANodeShownOnTwoChannelsStayUntilTheLastChannelIsUnchecked()
+	{
+		App.Ui(() => {
+			using (var app = App.Start()) {
+				var page = Page(app);
+				Watch(app, page, 5);
+				App.Find<ComboBox>(page, "comboCh2").SelectedIndex = 0;
+				App.Find<CheckBox>(page, "checkCh2").Checked = true;
+				SendSpeed(app, page, "00", 0.5, 1.234, 0.02);
+				Assert.Equal("1.234", Cell(page, 1, 3).Text);
+				var pane = App.Find<ZedGraphControl>(page, "graphView").GraphPane;
+
+				App.Find<CheckBox>(page, "checkCh2").Checked = false;
+				IPointList points = Assert.Single(pane.CurveList).Points;
+				Assert.Equal(1, points.Count);
+				Assert.Equal("", Cell(page, 1, 3).Text);
+
+				App.Find<CheckBox>(page, "checkCh1").Checked = false;
+				Assert.Empty(pane.CurveList);
+				Assert.Equal(0, points.Count);
+			}
+		});
+	}
+
+	[Fact]
+	public void ChangingTheXUnitRedrawsTheCurveFromThatUnitsPoints()
+	{
+		App.Ui(() => {
+			using (var app = App.Start()) {
+				var page = Page(app);
+				Watch(app, page, 5);
+				SendSpeed(app, page, "00", 0.5, 1.234, 0.02);
+				long sec = app.Form.secCount;
+				var pane = App.Find<ZedGraphControl>(page, "graphView").GraphPane;
+
+				((ToolStripComboBox)App.Find<ToolStrip>(page, "toolStrip").Items["toolStripComboX"]).SelectedIndex = 1;		// min
+				Assert.Equal(AxisType.Linear, pane.XAxis.Type);
+				Assert.InRange(pane.CurveList[0].Points[0].X, 0, (sec + 1) / 60d);
+				Assert.Equal(0.5, pane.CurveList[0].Points[0].Y);
 			}
 		});
 	}
