@@ -196,13 +196,13 @@ public class VibrationTabTests
 			using (var app = App.Start()) {
 				var page = Page(app);
 				Watch(app, page, 5);
+				app.Form.secCount = 7200;
 				SendSpeed(app, page, "00", 0.5, 1.234, 0.02);
-				long sec = app.Form.secCount;
 				var pane = App.Find<ZedGraphControl>(page, "graphView").GraphPane;
 
 				((ToolStripComboBox)App.Find<ToolStrip>(page, "toolStrip").Items["toolStripComboX"]).SelectedIndex = 1;		// min
 				Assert.Equal(AxisType.Linear, pane.XAxis.Type);
-				Assert.InRange(pane.CurveList[0].Points[0].X, 0, (sec + 1) / 60d);
+				Assert.InRange(pane.CurveList[0].Points[0].X, 120, 120.1);
 				Assert.Equal(0.5, pane.CurveList[0].Points[0].Y);
 			}
 		});
