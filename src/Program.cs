@@ -11,7 +11,6 @@ namespace VibrationDemoApp
 		[STAThread]
 		static void Main()
 		{
-			Application.EnableVisualStyles();
 			Application.Run(new MainForm());
 		}
 	}
