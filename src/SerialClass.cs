@@ -31,6 +31,11 @@ namespace VibrationDemoApp
 		/// </summary>
 		private string strReceive;					// 受信用文字列
 
+		/// <summary>
+		/// 受信用デコーダ
+		/// </summary>
+		private Decoder decoder;					// 受信用デコーダ
+
 		/********************************/
 		// コンストラクタ				//
 		/********************************/
@@ -39,6 +44,7 @@ namespace VibrationDemoApp
 			owner	= o;						// ウィンドウクラス
 			option	= op;						// オプションクラス
 			strReceive = "";					// 受信用文字列
+			decoder = Encoding.GetEncoding("Shift_JIS").GetDecoder();	// 受信用デコーダ
 
 			// One SerialPort instance is reused across every open/close cycle, so the DataReceived
 			// handler is attached only once here.
@@ -175,8 +181,9 @@ namespace VibrationDemoApp
 						}
 					}
 
-					// 文字コード変換
-					string strTmp = Encoding.GetEncoding("Shift_JIS").GetString(strIn, 0, iSize);
+					// 文字コード変換（2バイト文字の途中で切れた分は次の受信に持ち越す）
+					char[] chars = new char[iSize + 1];
+					string strTmp = new string(chars, 0, decoder.GetChars(strIn, 0, iSize, chars, 0));
 
 					// 受信文字列に追加
 					strReceive += strTmp;
@@ -189,9 +196,10 @@ namespace VibrationDemoApp
 
 						// '@'削除
 						strOut = strOut.TrimStart('@');
-						// The line handed on still ends with '\n', and a '\r' before it is kept
-						// too.
-						strOut = strOut.TrimEnd('@');
+						// The '@' before the line end are removed; the line handed on still ends
+						// with '\n', and a '\r' before it is kept too.
+						string strEnd = strOut.Substring(strOut.TrimEnd('\r', '\n').Length);
+						strOut = strOut.TrimEnd('\r', '\n').TrimEnd('@') + strEnd;
 
 						// 受信文字列から'\n'の前を削除
 						strReceive = strReceive.Remove(0, strReceive.IndexOf('\n') + 1);

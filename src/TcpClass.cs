@@ -23,6 +23,11 @@ namespace VibrationDemoApp
 		private string strReceive;					// 受信用文字列
 
 		/// <summary>
+		/// 受信用デコーダ
+		/// </summary>
+		private Decoder decoder;					// 受信用デコーダ
+
+		/// <summary>
 		/// TCPクラス
 		/// </summary>
 		private TcpClient tcp;						// TCPクラス
@@ -59,6 +64,7 @@ namespace VibrationDemoApp
 		{
 			owner = o;							// ウィンドウクラス
 			strReceive = "";					// 受信用文字列
+			decoder = Encoding.GetEncoding("Shift_JIS").GetDecoder();	// 受信用デコーダ
 
 			// ポーリングタイマーの設定
 			timer = new System.Windows.Forms.Timer();	// クラス
@@ -127,7 +133,7 @@ namespace VibrationDemoApp
 			}
 
 			// ポートをクローズ
-			if(tcp != null && tcp.Connected == true)
+			if(tcp != null)
 			{
 				tcp.Close();
 			}
@@ -167,8 +173,9 @@ namespace VibrationDemoApp
 							}
 						}
 
-						// 受信文字列に追加
-						strReceive += Encoding.GetEncoding("Shift_JIS").GetString(strIn, 0, iSize);
+						// 受信文字列に追加（2バイト文字の途中で切れた分は次の受信に持ち越す）
+						char[] chars = new char[iSize + 1];
+						strReceive += new string(chars, 0, decoder.GetChars(strIn, 0, iSize, chars, 0));
 						// Each successful read resets both the failure and idle counts.
 						iNgCount = 0;
 						iNoData = 0;
@@ -180,9 +187,10 @@ namespace VibrationDemoApp
 						// '\n'切り出し
 						string strOut = strReceive.Substring(0, strReceive.IndexOf('\n') + 1);
 
-						// 先頭末尾の'@'削除
+						// 先頭と改行コード前の'@'削除
 						strOut = strOut.TrimStart('@');
-						strOut = strOut.TrimEnd('@');
+						string strEnd = strOut.Substring(strOut.TrimEnd('\r', '\n').Length);
+						strOut = strOut.TrimEnd('\r', '\n').TrimEnd('@') + strEnd;
 
 						// 受信文字列から'\n'の前を削除
 						strReceive = strReceive.Remove(0, strReceive.IndexOf('\n') + 1);

@@ -67,7 +67,16 @@ public class MessageTabTests
 				app.Send("\0\0PART", () => DateTime.Now > polled);
 				Assert.Equal("", log.Text);
 				app.Send("IAL\0\r\n", () => log.Text.Contains("IAL"));
-				Assert.EndsWith(" ,PARTIAL@\n", log.Text.Replace("\r", ""));
+				Assert.EndsWith(" ,PARTIAL\n", log.Text.Replace("\r", ""));
+
+				// a double-byte character whose two bytes come in different reads
+				byte[] sjis = Encoding.GetEncoding(932).GetBytes("振動\r\n");
+				polled = DateTime.Now.AddMilliseconds(600);
+				app.Peer.GetStream().Write(sjis, 0, 1);
+				app.Pump(() => DateTime.Now > polled);
+				app.Peer.GetStream().Write(sjis, 1, sjis.Length - 1);
+				app.Pump(() => log.Text.Contains("動"));
+				Assert.EndsWith(" ,振動\n", log.Text.Replace("\r", ""));
 
 				app.Send(string.Concat(Enumerable.Range(1, 105).Select(i => "L" + i.ToString("D3") + "\r\n")), () => log.Text.Contains("L105"));
 				string[] lines = log.Text.Replace("\r", "").TrimEnd('\n').Split('\n');
