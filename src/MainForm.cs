@@ -354,11 +354,11 @@ namespace VibrationDemoApp {
       // like a success.
       if (!labelFile.Equals("") && idTable.Rows.Count > 0) {
         try {
-          var sw = new System.IO.StreamWriter(labelFile, false, Encoding.GetEncoding(932));
-          for (int i = 0; i < idTable.Rows.Count; i++) {
-            sw.Write(idTable.Rows[i][0].ToString() + "," + idTable.Rows[i][1].ToString() + "\r\n");
+          using (var sw = new System.IO.StreamWriter(labelFile, false, Encoding.GetEncoding(932))) {
+            for (int i = 0; i < idTable.Rows.Count; i++) {
+              sw.Write(idTable.Rows[i][0].ToString() + "," + idTable.Rows[i][1].ToString() + "\r\n");
+            }
           }
-          sw.Close();
           return 0;
         } catch {
           // Choosing OK means the user accepts losing the edits, so it returns 0 as well; only
@@ -475,11 +475,11 @@ namespace VibrationDemoApp {
           // Existence is checked before the StreamWriter opens the file in append mode, because
           // opening it creates the file and the header would then never be written.
           bool fileExistFlag = File.Exists(recordFileDir + recordFileName);
-          var sw = new System.IO.StreamWriter(recordFileDir + recordFileName, true, Encoding.GetEncoding(932));
-          if (option.logHeader && !fileExistFlag) {
-            sw.WriteLine("時刻,ID,制御コード,加速度[m/s2],速度[mm/s],変位量[mm],X軸速度[mm/s],Y軸速度[mm/s],Z軸速度[mm/s],振動センサ温度[℃]");
+          using (var sw = new System.IO.StreamWriter(recordFileDir + recordFileName, true, Encoding.GetEncoding(932))) {
+            if (option.logHeader && !fileExistFlag) {
+              sw.WriteLine("時刻,ID,制御コード,加速度[m/s2],速度[mm/s],変位量[mm],X軸速度[mm/s],Y軸速度[mm/s],Z軸速度[mm/s],振動センサ温度[℃]");
+            }
           }
-          sw.Close();
           is1stOpen = false;
           this.isRecording = true;
         } catch {

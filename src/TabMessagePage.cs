@@ -135,12 +135,13 @@ namespace VibrationDemoApp
 						// no handle is held between messages and the file stays readable by other
 						// programs while recording. Code page 932 must match the encoding used
 						// when the file was first created in btnRecord_Click.
-						StreamWriter sw = new StreamWriter(recordFileName, true, System.Text.Encoding.GetEncoding(932));
-						// No line break is added, so each row ends only where str itself ends. The
-						// time prefix ends with " ," to form the first CSV column, e.g.
-						// "2024/01/05 13:02:07.123 ,".
-						sw.Write(strTime + str);
-						sw.Close();
+						using (StreamWriter sw = new StreamWriter(recordFileName, true, System.Text.Encoding.GetEncoding(932)))
+						{
+							// No line break is added, so each row ends only where str itself ends. The
+							// time prefix ends with " ," to form the first CSV column, e.g.
+							// "2024/01/05 13:02:07.123 ,".
+							sw.Write(strTime + str);
+						}
 					}
 					catch {}
 				}
@@ -166,9 +167,9 @@ namespace VibrationDemoApp
 						// one line per later message.
 						int line = GetLogText().IndexOf("\n");
 
-						// A result of 0 means the log begins with an empty line, and -1 means it
-						// holds no line break; neither case trims anything.
-						if (line > 0)
+						// A result of 0 means the log begins with an empty line, which is removed
+						// like any other; -1 means it holds no line break and nothing is trimmed.
+						if (line >= 0)
 						{
 							//ログを1行削除
 							LogText(GetLogText().Remove(0, line + 1));

@@ -332,15 +332,14 @@ namespace VibrationDemoApp {
         }
 
         /// <summary>
-        /// Returns -1 for an empty cell. A cell that fails to parse also gives 0 here, because
-        /// TryParse overwrites v. The -1 is the "no value" marker that judgeValue and
-        /// viewAllThreshold test for.
+        /// Returns -1 for an empty cell or one that fails to parse, such as "ERROR". The -1 is the
+        /// "no value" marker that judgeValue and viewAllThreshold test for.
         /// </summary>
         private double doubleTryParse(int ch, int pos) {
             double v = -1d;
             string vStr = GetTextChItem(ch, pos);
-            if(!vStr.Equals("")) {
-                double.TryParse(vStr, out v);
+            if(!vStr.Equals("") && !double.TryParse(vStr, out v)) {
+                v = -1d;
             }
             return v;
         }
@@ -2320,31 +2319,30 @@ namespace VibrationDemoApp {
                         owner.recordFileName = fileData;
                     }
 
-                    StreamWriter sw = new StreamWriter(owner.recordFileDir + owner.recordFileName, true, Encoding.GetEncoding(932));
-
-                    sw.Write(dt.ToString() + "," + id);
-                    sw.Write("," + GetControlStr(control) + ",");
-                    // Column layout: the combined and X/Y/Z kinds write three values straight
-                    // after the kind column. Three-axis speed first skips 3 columns. Temperature
-                    // skips 6 columns and writes one value.
-                    switch(control) {
-                        case 0:
-                        case 3:
-                        case 4:
-                        case 5:
-                            sw.Write(data1 + "," + data2 + "," + data3);
-                            break;
-                        case 1:
-                            recordSkip(sw,6);
-                            sw.Write(data1);
-                            break;
-                        case 2:
-                            recordSkip(sw, 3);
-                            sw.Write(data1 + "," + data2 + "," + data3);
-                            break;
+                    using(StreamWriter sw = new StreamWriter(owner.recordFileDir + owner.recordFileName, true, Encoding.GetEncoding(932))) {
+                        sw.Write(dt.ToString() + "," + id);
+                        sw.Write("," + GetControlStr(control) + ",");
+                        // Column layout: the combined and X/Y/Z kinds write three values straight
+                        // after the kind column. Three-axis speed first skips 3 columns. Temperature
+                        // skips 6 columns and writes one value.
+                        switch(control) {
+                            case 0:
+                            case 3:
+                            case 4:
+                            case 5:
+                                sw.Write(data1 + "," + data2 + "," + data3);
+                                break;
+                            case 1:
+                                recordSkip(sw,6);
+                                sw.Write(data1);
+                                break;
+                            case 2:
+                                recordSkip(sw, 3);
+                                sw.Write(data1 + "," + data2 + "," + data3);
+                                break;
+                        }
+                        sw.Write("\r\n");
                     }
-                    sw.Write("\r\n");
-                    sw.Close();
                 } catch {
                 }
             }
