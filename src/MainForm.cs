@@ -510,7 +510,7 @@ namespace VibrationDemoApp {
       if (this.InvokeRequired == true) {
         // Marshals to the UI thread and blocks until the image index is set, so the caller
         // continues only after the update.
-        IAsyncResult ret = (IAsyncResult)this.BeginInvoke(new TabControlSetImageIndexDelegate(TabControlSetImageIndex), new object[] { tc, index });
+        IAsyncResult ret = this.BeginInvoke(new TabControlSetImageIndexDelegate(TabControlSetImageIndex), new object[] { tc, index });
         this.EndInvoke(ret);
       } else {
         tc.ImageIndex = index;

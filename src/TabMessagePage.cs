@@ -516,7 +516,7 @@ namespace VibrationDemoApp
 				// Callers that need a value wait with EndInvoke until the UI thread runs the
 				// delegate. If the UI thread is itself blocked waiting on the calling thread, this
 				// never returns.
-				IAsyncResult ia = (IAsyncResult)this.BeginInvoke(new LogTextLengthDelegate(LogTextLength));
+				IAsyncResult ia = this.BeginInvoke(new LogTextLengthDelegate(LogTextLength));
 				return (int)this.EndInvoke(ia);
 			} else {
 				return richTextLog.Text.Length;
@@ -537,7 +537,7 @@ namespace VibrationDemoApp
 			if (this.InvokeRequired) {
 				// When called off the UI thread, this runs after any BeginInvoke calls already
 				// posted, so the returned text includes the lines appended just before it.
-				IAsyncResult ia = (IAsyncResult)this.BeginInvoke(new GetLogTextDelegate(GetLogText));
+				IAsyncResult ia = this.BeginInvoke(new GetLogTextDelegate(GetLogText));
 				return (string)this.EndInvoke(ia);
 			} else {
 				return richTextLog.Text;
@@ -576,7 +576,7 @@ namespace VibrationDemoApp
 		private int LogLinesLength()
 		{
 			if(this.InvokeRequired){
-				IAsyncResult ia = (IAsyncResult)this.BeginInvoke(new LogLinesLengthDelegate(LogLinesLength));
+				IAsyncResult ia = this.BeginInvoke(new LogLinesLengthDelegate(LogLinesLength));
 				return (int)this.EndInvoke(ia);
 			}else{
 				// Lines counts text split at line breaks, so text ending with a line break counts

@@ -437,9 +437,9 @@ namespace VibrationDemoApp {
                 // selected the previous zone channel stays in effect.
                 dispZoneCh = ch;
                 category = (int)maxValueList[0];
-                maxA = (double)maxValueList[1];
-                maxB = (double)maxValueList[2];
-                maxC = (double)maxValueList[3];
+                maxA = maxValueList[1];
+                maxB = maxValueList[2];
+                maxC = maxValueList[3];
             }
             // 背景色ならびに文字色を初期状態に戻す
             TextChItemTextChangeBackColor(ch, 1, Color.White);
@@ -457,7 +457,7 @@ namespace VibrationDemoApp {
 
             string combinationJudge = "-";
             //組み合わせ算出
-            if(((TextBox)textChItem[ch, 0]).Text.Equals("３軸速度")) {
+            if(textChItem[ch, 0].Text.Equals("３軸速度")) {
                 if(category == 2) {
                     string accelerationJudge = judgeValue(ch, 2, acceleration, maxA, maxB, maxC);//レイアウトが変更になると変える必要あり
                     string speedJudge = judgeValue(ch, 3, speed, maxA, maxB, maxC);
@@ -532,9 +532,9 @@ namespace VibrationDemoApp {
                 if(maxValueListZone.Count == 4) {
                     dispZoneCh = checkZone;
                     category = (int)maxValueListZone[0];
-                    maxA = (double)maxValueListZone[1];
-                    maxB = (double)maxValueListZone[2];
-                    maxC = (double)maxValueListZone[3];
+                    maxA = maxValueListZone[1];
+                    maxB = maxValueListZone[2];
+                    maxC = maxValueListZone[3];
                 }
             }
 
@@ -607,7 +607,7 @@ namespace VibrationDemoApp {
             if(thName == null) {
                 GraphObjListRemoveAll(
                     delegate(GraphObj obj) {
-                        return (obj as BoxObj) is BoxObj;
+                        return obj is BoxObj;
                     });
                 return;
             }
@@ -615,7 +615,7 @@ namespace VibrationDemoApp {
             GraphObjListRemoveAll(
                 delegate(GraphObj obj) {
                     BoxObj box = obj as BoxObj;
-                    return box is BoxObj && box.Tag?.ToString() == thName;
+                    return box != null && box.Tag?.ToString() == thName;
                 });
 
             double minX = this.graphView.GraphPane.XAxis.Scale.Min;
@@ -2171,7 +2171,7 @@ namespace VibrationDemoApp {
             /*----------コンボの選択状況によって描くものを選択---------*/
 
             //もし3軸速度の場合
-            if(((TextBox)textChItem[tabCh, 0]).Text.Equals("３軸速度")) {
+            if(textChItem[tabCh, 0].Text.Equals("３軸速度")) {
                 //表示項目が温度
                 if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[3]) {
                     graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + "温度[℃]");//温度データ描く
