@@ -58,7 +58,7 @@ namespace VibrationDemoApp {
     public MainForm() {
       this.InitializeComponent();
       option = new OptionClass();
-      appDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "振動センサモニタ");
+      appDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), CONFIG.APP_NAME);
       if (!Directory.Exists(appDir)) {
         Directory.CreateDirectory(appDir);
       }
@@ -73,16 +73,16 @@ namespace VibrationDemoApp {
       serial = new SerialClass(this, option);
       tcp = new TcpClass(this);
       portSelectView = new PortSelectForm(this, option);
-      portSelectView.setTitle("振動センサモニタ -通信設定-");
+      portSelectView.setTitle(CONFIG.PORT_SELECT_TITLE);
       portSelectView.ShowDialog(this);
       // When port selection is cancelled, no tabs or dialogs are created, and FormClosing skips
       // its confirmation for the same flag.
       if (isCancelPortSelect == false) {
         createTab();
         optionView = new OptionForm(option);
-        optionView.setTitle("振動センサモニタ -設定-");
+        optionView.setTitle(CONFIG.NODE_OPTION_TITLE);
         idLabelView = new IdLabelForm(this);
-        idLabelView.setTitle("振動センサモニタ -IDラベル編集-");
+        idLabelView.setTitle(CONFIG.EDIT_LABEL_TITLE);
         // The ID and LABEL columns must exist before openLabelFunction adds rows; they are added
         // only here, on the one path where the port dialog was not cancelled.
         idTable.Columns.Add("ID", typeof(string));
@@ -102,27 +102,27 @@ namespace VibrationDemoApp {
     private void createTab() {
       tabControl1.TabPages.Clear();
       tabVibration = new TabVibrationPage(this);
-      tabControl1.TabPages.Add("振動センサ", "振動センサ");
+      tabControl1.TabPages.Add(CONFIG.TAB_NAME_VIBRATION, CONFIG.TAB_NAME_VIBRATION);
       tabVibration.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
       // The vibration tab is made 2 pixels wider than its page; the other tabs use the page size
       // unchanged.
-      Size size = new Size(tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("振動センサ")].Size.Width + 2, tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("振動センサ")].Size.Height);
+      Size size = new Size(tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_VIBRATION)].Size.Width + 2, tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_VIBRATION)].Size.Height);
       tabVibration.Size = size;
-      tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("振動センサ")].Controls.Add(tabVibration);
+      tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_VIBRATION)].Controls.Add(tabVibration);
       tabVibration.setConnectString(strConnect);
 
       tabMessage = new TabMessagePage(this);
       tabMessage.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-      tabControl1.TabPages.Add("メッセージ", "メッセージ");
-      tabMessage.Size = tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("メッセージ")].Size;
-      tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("メッセージ")].Controls.Add(tabMessage);
+      tabControl1.TabPages.Add(CONFIG.TAB_NAME_MESSAGE, CONFIG.TAB_NAME_MESSAGE);
+      tabMessage.Size = tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_MESSAGE)].Size;
+      tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_MESSAGE)].Controls.Add(tabMessage);
       tabMessage.setConnectString(strConnect);
 
       tabThresholdSetting = new TabThresholdSetting(this);
       tabThresholdSetting.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
-      tabControl1.TabPages.Add("しきい値設定", "しきい値設定");
-      tabThresholdSetting.Size = tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("しきい値設定")].Size;
-      tabControl1.TabPages[tabControl1.TabPages.IndexOfKey("しきい値設定")].Controls.Add(tabThresholdSetting);
+      tabControl1.TabPages.Add(CONFIG.TAB_NAME_VIBRATION_TH_SETTING, CONFIG.TAB_NAME_VIBRATION_TH_SETTING);
+      tabThresholdSetting.Size = tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_VIBRATION_TH_SETTING)].Size;
+      tabControl1.TabPages[tabControl1.TabPages.IndexOfKey(CONFIG.TAB_NAME_VIBRATION_TH_SETTING)].Controls.Add(tabThresholdSetting);
 
       //デザイン設定
       menuItemRecordData.Image = imageRecord;
@@ -236,7 +236,7 @@ namespace VibrationDemoApp {
       if (isCancelPortSelect) {
         return;
       }
-      var result = MessageBox.Show(this, "振動センサモニタを終了します。", "振動センサモニタ",
+      var result = MessageBox.Show(this, "振動センサモニタを終了します。", CONFIG.APP_NAME,
         System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Information,
         System.Windows.Forms.MessageBoxDefaultButton.Button2);
       if (result == System.Windows.Forms.DialogResult.Cancel) {
@@ -469,7 +469,7 @@ namespace VibrationDemoApp {
             ss = ss.Remove(0, 8);
             ss = appDate + ss;
             recordFileName = ss;
-            System.Windows.Forms.MessageBox.Show(this, "ログファイルは日付毎に分割保存されます。", "振動センサモニタ", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+            System.Windows.Forms.MessageBox.Show(this, "ログファイルは日付毎に分割保存されます。", CONFIG.APP_NAME, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
           }
 
           // Existence is checked before the StreamWriter opens the file in append mode, because
@@ -477,7 +477,7 @@ namespace VibrationDemoApp {
           bool fileExistFlag = File.Exists(recordFileDir + recordFileName);
           using (var sw = new System.IO.StreamWriter(recordFileDir + recordFileName, true, Encoding.GetEncoding(932))) {
             if (option.logHeader && !fileExistFlag) {
-              sw.WriteLine("時刻,ID,制御コード,加速度[m/s2],速度[mm/s],変位量[mm],X軸速度[mm/s],Y軸速度[mm/s],Z軸速度[mm/s],振動センサ温度[℃]");
+              sw.WriteLine(CONFIG.RECORD_TITLE);
             }
           }
           is1stOpen = false;

@@ -457,7 +457,7 @@ namespace VibrationDemoApp {
 
             string combinationJudge = "-";
             //組み合わせ算出
-            if(textChItem[ch, 0].Text.Equals("３軸速度")) {
+            if(textChItem[ch, 0].Text.Equals(CONFIG.VIBRATION_OUTPUT_THREE_AXES_INDIVIDUALLY)) {
                 if(category == 2) {
                     string accelerationJudge = judgeValue(ch, 2, acceleration, maxA, maxB, maxC);//レイアウトが変更になると変える必要あり
                     string speedJudge = judgeValue(ch, 3, speed, maxA, maxB, maxC);
@@ -559,10 +559,10 @@ namespace VibrationDemoApp {
             // The bands stack bottom to top: A from the axis minimum up to maxA, B from maxA to
             // maxB, C from maxB to maxC, and D from maxC to the axis maximum. -1 means "to the
             // axis edge".
-            viewThreshold("ThresholdBoxA", maxA, -1, Color.Blue);
-            viewThreshold("ThresholdBoxB", maxB, maxA, Color.Green);
-            viewThreshold("ThresholdBoxC", maxC, maxB, Color.Yellow);
-            viewThreshold("ThresholdBoxD", -1, maxC, Color.Red);
+            viewThreshold(CONFIG.VIBRATION_NAME_TH_A, maxA, -1, Color.Blue);
+            viewThreshold(CONFIG.VIBRATION_NAME_TH_B, maxB, maxA, Color.Green);
+            viewThreshold(CONFIG.VIBRATION_NAME_TH_C, maxC, maxB, Color.Yellow);
+            viewThreshold(CONFIG.VIBRATION_NAME_TH_D, -1, maxC, Color.Red);
 
             GraphViewRefresh();
             ThisRefresh();
@@ -1002,16 +1002,16 @@ namespace VibrationDemoApp {
 
             if(foundCh != -1) {
                 switch(ToolStripComboMainGraph()) {
-                    case "加速度[m/s²]":
+                    case CONFIG.VIBRATION_STR_X_ACC:
                         myCurve = curve[foundCh];//加速度
                         break;
-                    case "速度[mm/s]":
+                    case CONFIG.VIBRATION_STR_Y_SPD:
                         myCurve = curveSpeed[foundCh];//速度
                         break;
-                    case "変位[mm]":
+                    case CONFIG.VIBRATION_STR_Z_DISP:
                         myCurve = curveDisplacement[foundCh];//変位
                         break;
-                    case "温度[℃]"://温度
+                    case CONFIG.VIBRATION_STR_TEMP://温度
                         myCurve = curve2[foundCh];
                         break;
                 }
@@ -1139,16 +1139,16 @@ namespace VibrationDemoApp {
                     }
                 }
                 if(ch == false) {
-                    owner.setTabImage("振動センサ", -1);
+                    owner.setTabImage(CONFIG.TAB_NAME_VIBRATION, -1);
                     toolStripLabelStatus.Visible = false;
                     return;
                 }
             } else {
                 if(owner.isRecording) {
-                    owner.setTabImage("振動センサ", 1);
+                    owner.setTabImage(CONFIG.TAB_NAME_VIBRATION, 1);
                     toolStripLabelStatus.Visible = true;
                 } else {
-                    owner.setTabImage("振動センサ", 2);
+                    owner.setTabImage(CONFIG.TAB_NAME_VIBRATION, 2);
                     toolStripLabelStatus.Visible = false;
                 }
             }
@@ -1455,7 +1455,7 @@ namespace VibrationDemoApp {
         private void initGraph(ZedGraphControl graph) {
             GraphPane my = graph.GraphPane;
 
-            my.YAxis.Title.Text = "加速度[m/s²]";//項目タイトル『加速度』
+            my.YAxis.Title.Text = CONFIG.VIBRATION_STR_X_ACC;//項目タイトル『加速度』
             my.Title.IsVisible = false;
             my.YAxis.Title.FontSpec.IsAntiAlias = true;
             my.YAxis.Title.FontSpec.FontColor = owner.config.THEME_COLOR;
@@ -2171,10 +2171,10 @@ namespace VibrationDemoApp {
             /*----------コンボの選択状況によって描くものを選択---------*/
 
             //もし3軸速度の場合
-            if(textChItem[tabCh, 0].Text.Equals("３軸速度")) {
+            if(textChItem[tabCh, 0].Text.Equals(CONFIG.VIBRATION_OUTPUT_THREE_AXES_INDIVIDUALLY)) {
                 //表示項目が温度
                 if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[3]) {
-                    graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + "温度[℃]");//温度データ描く
+                    graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_TEMP);//温度データ描く
                     //表示項目が速度
                 } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[1]) {
                     graphAdd(tabCh, my, 2, string.Format("Ch{0} : Z軸速度", tabCh + 1));
@@ -2183,13 +2183,13 @@ namespace VibrationDemoApp {
                 }
             } else {
                 if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[3]) {
-                    graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + "温度[℃]");//温度データ描く
+                    graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_TEMP);//温度データ描く
                 } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[2]) {
-                    graphAdd(tabCh, my, 2, string.Format("Ch{0} : ", tabCh + 1) + "変位[mm]");//変位だけ
+                    graphAdd(tabCh, my, 2, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_Z_DISP);//変位だけ
                 } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[1]) {
-                    graphAdd(tabCh, my, 1, string.Format("Ch{0} : ", tabCh + 1) + "速度[mm/s]");//速度だけ
+                    graphAdd(tabCh, my, 1, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_Y_SPD);//速度だけ
                 } else {
-                    graphAdd(tabCh, my, 0, string.Format("Ch{0} : ", tabCh + 1) + "加速度[m/s²]");//加速度だけ
+                    graphAdd(tabCh, my, 0, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_X_ACC);//加速度だけ
                 }
             }
         }
@@ -2285,14 +2285,14 @@ namespace VibrationDemoApp {
             }
             if(check == true) {
                 if(owner.isRecording) {
-                    owner.setTabImage("振動センサ", 1);
+                    owner.setTabImage(CONFIG.TAB_NAME_VIBRATION, 1);
                     toolStripLabelStatus.Visible = true;
                 } else {
-                    owner.setTabImage("振動センサ", 2);
+                    owner.setTabImage(CONFIG.TAB_NAME_VIBRATION, 2);
                     toolStripLabelStatus.Visible = false;
                 }
             } else {
-                owner.setTabImage("振動センサ", -1);
+                owner.setTabImage(CONFIG.TAB_NAME_VIBRATION, -1);
                 toolStripLabelStatus.Visible = false;
             }
         }
@@ -2363,22 +2363,22 @@ namespace VibrationDemoApp {
             string retStr = "";
             switch(control) {
                 case 0:
-                    retStr = "３軸合成";
+                    retStr = CONFIG.VIBRATION_OUTPUT_THREE_AXES_SYNTHESIS;
                     break;
                 case 3:
-                    retStr = "X軸";
+                    retStr = CONFIG.VIBRATION_OUTPUT_X_AXES;
                     break;
                 case 4:
-                    retStr = "Y軸";
+                    retStr = CONFIG.VIBRATION_OUTPUT_Y_AXES;
                     break;
                 case 5:
-                    retStr = "Z軸";
+                    retStr = CONFIG.VIBRATION_OUTPUT_Z_AXES;
                     break;
                 case 1:
-                    retStr = "温度";
+                    retStr = CONFIG.VIBRATION_OUTPUT_TEMP;
                     break;
                 case 2:
-                    retStr = "３軸速度";
+                    retStr = CONFIG.VIBRATION_OUTPUT_THREE_AXES_INDIVIDUALLY;
                     break;
             }
             return retStr;
