@@ -24,14 +24,14 @@ namespace VibrationDemoApp {
         private MainForm owner;
 
         //--------コントロール配列作成--------
-        private TextBox[,] textChItem = new TextBox[10, 8];
-        private Label[] labelItem = new Label[8];
-        private Label[] labelCh = new Label[10];
-        private ComboBox[] comboCh = new ComboBox[10];
-        private CheckBox[] checkCh = new CheckBox[10];
-        private CheckBox[] checkBoxDispCh = new CheckBox[10];
-        private Label[] textIdCh = new Label[10];
-        private ComboBox[] comboThCh = new ComboBox[10];
+        private TextBox[,] textChItem = new TextBox[CONFIG.CH_MAX, CONFIG.TXT_MAX];
+        private Label[] labelItem = new Label[CONFIG.TXT_MAX];
+        private Label[] labelCh = new Label[CONFIG.CH_MAX];
+        private ComboBox[] comboCh = new ComboBox[CONFIG.CH_MAX];
+        private CheckBox[] checkCh = new CheckBox[CONFIG.CH_MAX];
+        private CheckBox[] checkBoxDispCh = new CheckBox[CONFIG.CH_MAX];
+        private Label[] textIdCh = new Label[CONFIG.CH_MAX];
+        private ComboBox[] comboThCh = new ComboBox[CONFIG.CH_MAX];
 
         private Font f = new Font("MS UI Gothic", 9f, FontStyle.Bold);
         /// <summary>
@@ -56,22 +56,22 @@ namespace VibrationDemoApp {
         /// </summary>
         private SortedDictionary<int, string> dictIdList = new SortedDictionary<int, string>();
 
-        private LineItem[] curve = new LineItem[10];
-        private LineItem[] curveSpeed = new LineItem[10];
-        private LineItem[] curveDisplacement = new LineItem[10];
-        private LineItem[] curve2 = new LineItem[10];
+        private LineItem[] curve = new LineItem[CONFIG.CH_MAX];
+        private LineItem[] curveSpeed = new LineItem[CONFIG.CH_MAX];
+        private LineItem[] curveDisplacement = new LineItem[CONFIG.CH_MAX];
+        private LineItem[] curve2 = new LineItem[CONFIG.CH_MAX];
 
-        private ContextMenuStrip[] contextMenu = new ContextMenuStrip[10];
-        private ToolStripMenuItem[] contextItemSort = new ToolStripMenuItem[10];
-        private ToolStripMenuItem[] contextItemSelectNode10 = new ToolStripMenuItem[10];
-        private ToolStripSeparator[] contextItemSeparatorNode = new ToolStripSeparator[10];
-        private ToolStripMenuItem[] contextItemResetNodeList = new ToolStripMenuItem[10];
-        private ContextMenuStrip[] contextMenuCheckBox = new ContextMenuStrip[10];
-        private ToolStripMenuItem[] contextItemCheckAll = new ToolStripMenuItem[10];
+        private ContextMenuStrip[] contextMenu = new ContextMenuStrip[CONFIG.CH_MAX];
+        private ToolStripMenuItem[] contextItemSort = new ToolStripMenuItem[CONFIG.CH_MAX];
+        private ToolStripMenuItem[] contextItemSelectNode10 = new ToolStripMenuItem[CONFIG.CH_MAX];
+        private ToolStripSeparator[] contextItemSeparatorNode = new ToolStripSeparator[CONFIG.CH_MAX];
+        private ToolStripMenuItem[] contextItemResetNodeList = new ToolStripMenuItem[CONFIG.CH_MAX];
+        private ContextMenuStrip[] contextMenuCheckBox = new ContextMenuStrip[CONFIG.CH_MAX];
+        private ToolStripMenuItem[] contextItemCheckAll = new ToolStripMenuItem[CONFIG.CH_MAX];
 
         private Color themeColor2 = Color.FromArgb(195, 205, 220);
         private bool isSymbol = true;
-        private SymbolType[] symbolCh = new SymbolType[10];
+        private SymbolType[] symbolCh = new SymbolType[CONFIG.CH_MAX];
         /// <summary>
         /// Channel whose threshold bands were last applied, or -1 before any. Axis, zoom and
         /// Y-limit handlers redraw the bands from this channel when it is not -1.
@@ -228,7 +228,7 @@ namespace VibrationDemoApp {
             comboThCh[9] = comboThCh10;
 
             //ラベル配列作成
-            for(int i = 0; i < 8; i++) {
+            for(int i = 0; i < CONFIG.TXT_MAX; i++) {
                 labelItem[i] = new Label();
                 labelItem[i].AutoSize = false;
                 labelItem[i].Size = new System.Drawing.Size(118, 12);
@@ -245,7 +245,7 @@ namespace VibrationDemoApp {
             }
             //-----------------------------------
             //ComboBox配列作成
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 comboCh[i].DropDownWidth = 100;
 
                 checkCh[i].CheckedChanged += new EventHandler(checkCh_CheckedChanged);
@@ -307,8 +307,8 @@ namespace VibrationDemoApp {
             }
 
             //TextBox配列作成
-            for(int i = 0; i < 10; i++) {
-                for(int j = 0; j < 8; j++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
+                for(int j = 0; j < CONFIG.TXT_MAX; j++) {
                     textChItem[i, j] = new TextBox();
                     textChItem[i, j].Size = new System.Drawing.Size(90, 19);
                     textChItem[i, j].TabStop = false;
@@ -690,7 +690,7 @@ namespace VibrationDemoApp {
         private void toolStripComboX_SelectedIndexChanged(object sender, EventArgs e) {
             unitX = toolStripComboX.SelectedIndex;
 
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(this.checkCh[i].Checked == true) {//このCh番号は描かれているのか
                     SelectMainGraph(i);
                 }
@@ -907,8 +907,8 @@ namespace VibrationDemoApp {
             LineItem myCurve = null;
             int foundCh = -1;
             int foundIdx = -1;
-            for(int i = 0; i < 10; i++) {
-                for(int j = 0; j < 8; j++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
+                for(int j = 0; j < CONFIG.TXT_MAX; j++) {
                     // The inner break leaves only the j loop, but each text box belongs to one
                     // channel, so the first match is the only one.
                     if(!this.comboCh[i].Text.Equals("") && this.textChItem[i, j].Equals(sender)) {
@@ -993,7 +993,7 @@ namespace VibrationDemoApp {
         private LineItem textIdCh_Mouse_senderCheck(Object sender) {
             LineItem myCurve = null;
             int foundCh = -1;
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(!this.comboCh[i].Text.Equals("") && this.textIdCh[i].Equals(sender)) {
                     foundCh = i;
                     break;
@@ -1049,7 +1049,7 @@ namespace VibrationDemoApp {
 
         private void labelCh_MouseDown(Object sender, MouseEventArgs e) {
             if(e.Button.Equals(MouseButtons.Left)) {//左クリック
-                for(int i = 0; i < 10; i++) {
+                for(int i = 0; i < CONFIG.CH_MAX; i++) {
                     if(this.labelCh[i].Equals(sender)) {
                         this.checkCh[i].Checked = !this.checkCh[i].Checked;
                     }
@@ -1107,7 +1107,7 @@ namespace VibrationDemoApp {
                             this.labelCh[chIndex].ForeColor = owner.config.DISSELECT_COLOR;
                             this.comboCh[chIndex].Enabled = true;
                             this.textIdCh[chIndex].Visible = false;
-                            for(int textChCount = 0; textChCount < 8; textChCount++) {
+                            for(int textChCount = 0; textChCount < CONFIG.TXT_MAX; textChCount++) {
                                 TextChItemText(chIndex, textChCount, "");
                             }
 
@@ -1132,7 +1132,7 @@ namespace VibrationDemoApp {
             // channel is checked and not recording.
             if(setting) {
                 bool ch = false;
-                for(int i = 0; i < 10; i++) {
+                for(int i = 0; i < CONFIG.CH_MAX; i++) {
                     if(checkCh[i].Checked) {
                         ch = true;
                         break;
@@ -1291,7 +1291,7 @@ namespace VibrationDemoApp {
 
                     //そのNodeを他のChが利用して無いか見る（用は、グラフで利用していない＝Comboだけの利用になってないか）
                     bool remove = true;
-                    for(int i = 0; i < 10; i++) {
+                    for(int i = 0; i < CONFIG.CH_MAX; i++) {
                         // Matching is done on the full combo text, so two entries for one node
                         // with different labels would not count as shared.
                         if(checkCh[i].Checked && !comboCh[i].Text.Equals("") && myItem.Equals(comboCh[i].Text)) {
@@ -1345,8 +1345,8 @@ namespace VibrationDemoApp {
                 this.dictDisplacement[keysDisplacement.ElementAt(i)].clear();
             }
             //各テキストボックスを初期化
-            for(int ch = 0; ch < 10; ch++) {
-                for(int i = 0; i < 8; i++) {
+            for(int ch = 0; ch < CONFIG.CH_MAX; ch++) {
+                for(int i = 0; i < CONFIG.TXT_MAX; i++) {
                     this.textChItem[ch, i].Text = "";
                 }
                 TextChItemTextChangeBackColor(ch, 1, Color.White);
@@ -1421,7 +1421,7 @@ namespace VibrationDemoApp {
             //項目数からラベルの位置決定
             int itemLength = 0;
             int getLength = owner.config.ITEM_TITLE_VIBRATION.Length;
-            for(int i = 0; i < 8; i++) {
+            for(int i = 0; i < CONFIG.TXT_MAX; i++) {
                 if(i < getLength) {
                     labelItem[i].Visible = true;
                     labelItem[i].Location = new Point(5, itemLength * (19) + 47 + (19));
@@ -1429,7 +1429,7 @@ namespace VibrationDemoApp {
                 } else {
                     labelItem[i].Visible = false;
                 }
-                for(int j = 0; j < 10; j++) {
+                for(int j = 0; j < CONFIG.CH_MAX; j++) {
                     if(i < getLength) {
                         textChItem[j, i].Visible = true;
                     } else {
@@ -1536,12 +1536,12 @@ namespace VibrationDemoApp {
             int itemCount = comboCh[0].Items.Count;
             int j = 0;
             try {
-                for(int i = 0; i < 10; i++) {
+                for(int i = 0; i < CONFIG.CH_MAX; i++) {
                     if (!checkCh[i].Checked) {
                         bool used = false;
                         for(; itemCount > j; j++) {
                             used = false;
-                            for(int k = 0; k < 10; k++) {
+                            for(int k = 0; k < CONFIG.CH_MAX; k++) {
                                 if(checkCh[k].Checked && comboCh[k].SelectedIndex == j) {
                                     used = true;//チェックがついてるグラフに入っていた為、使用中?
                                 }
@@ -1567,7 +1567,7 @@ namespace VibrationDemoApp {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void contextItemResetNodeList_MouseDown(Object sender, MouseEventArgs e) {
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 comboCh[i].Items.Clear();
             }
 
@@ -1578,8 +1578,8 @@ namespace VibrationDemoApp {
             dict2.Clear();
             dictIdList.Clear();
 
-            for(int i = 0; i < 10; i++) {
-                for(int j = 0; j < 8; j++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
+                for(int j = 0; j < CONFIG.TXT_MAX; j++) {
                     TextChItemText(i, j, "");
                 }
             }
@@ -1590,7 +1590,7 @@ namespace VibrationDemoApp {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void contextItemCheckAll_MouseDown(Object sender, MouseEventArgs e) {
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(!checkCh[i].Checked && !comboCh[i].Text.Equals("")) {
                     checkCh[i].Checked = true;
                 }
@@ -1604,10 +1604,10 @@ namespace VibrationDemoApp {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void contextMenu_Opening(Object sender, CancelEventArgs e) {
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(contextMenu[i].Equals(sender)) {
                     bool anyChecked = true;
-                    for(int j = 0; j < 10; j++) {
+                    for(int j = 0; j < CONFIG.CH_MAX; j++) {
                         if(checkCh[j].Checked) {
                             anyChecked = false;
                         }
@@ -1623,7 +1623,7 @@ namespace VibrationDemoApp {
         /// <param name="e"></param>
         private void contextItemSort_MouseDown(Object sender, MouseEventArgs e) {
             try {
-                for(int i = 0; i < 10; i++) {
+                for(int i = 0; i < CONFIG.CH_MAX; i++) {
                     string tmp = comboCh[i].Text;
                     comboCh[i].Items.Clear();
                     foreach(int nodeId in dictIdList.Keys) {
@@ -1693,7 +1693,7 @@ namespace VibrationDemoApp {
                     NodeClass node2 = new NodeClass(key, sensName);
                     dict2.Add(key, node2);
                     string item = key.ToString() + ":" + sensName;
-                    for(int i = 0; i < 10; i++) {
+                    for(int i = 0; i < CONFIG.CH_MAX; i++) {
                         ComboChItemAdd(i, item);
                     }
                     dictIdList.Add(key, item);
@@ -1705,7 +1705,7 @@ namespace VibrationDemoApp {
                     // The same node can be shown on several channels. The first match stores the
                     // point, so it is stored once, and every match updates its own row.
                     bool first = true;
-                    for(int ch = 0; ch < 10; ch++) {
+                    for(int ch = 0; ch < CONFIG.CH_MAX; ch++) {
                         if(checkCh[ch].Checked) {
                             string idStr;
                             if(ComboChTextIndexOf(" ", ch) >= 0) {
@@ -1843,7 +1843,7 @@ namespace VibrationDemoApp {
 
             SymbolType symbol1, symbol2, symbol3, symbol4;
             GraphPane my = graphView.GraphPane;
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(isSymbol) {
                     symbol1 = symbolCh[i];
                     symbol2 = symbolCh[i];
@@ -2120,7 +2120,7 @@ namespace VibrationDemoApp {
             GraphPane my = graphView.GraphPane;
 
             if(initEnd) {//初期化終わった後だけ動く
-                for(int i = 0; i < 10; i++) {//メイングラフを変えたときはグラフを描いて
+                for(int i = 0; i < CONFIG.CH_MAX; i++) {//メイングラフを変えたときはグラフを描いて
 
                     if(checkBoxDispCh[i].Checked) {//このCh番号は描かれているのか
                         SelectMainGraph(i);
@@ -2234,7 +2234,7 @@ namespace VibrationDemoApp {
                 }
             }
 
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 bool used = false;
                 string ptID = comboCh[i].Text;
                 if(!ptID.Equals("")) {
@@ -2277,7 +2277,7 @@ namespace VibrationDemoApp {
         /// </summary>
         public void setTabIcon() {
             bool check = false;
-            for(int i = 0; i < 10; i++) {
+            for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(checkCh[i].Checked) {
                     check = true;
                     break;
