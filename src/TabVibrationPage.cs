@@ -442,26 +442,26 @@ namespace VibrationDemoApp {
                 maxC = maxValueList[3];
             }
             // 背景色ならびに文字色を初期状態に戻す
-            TextChItemTextChangeBackColor(ch, 1, Color.White);
-            TextChItemTextChangeColor(ch, 2, Color.Black);
-            TextChItemTextChangeColor(ch, 3, Color.Black);
-            TextChItemTextChangeColor(ch, 4, Color.Black);
+            TextChItemTextChangeBackColor(ch, CONFIG.TXT_NUM_JUDG, Color.White);
+            TextChItemTextChangeColor(ch, CONFIG.TXT_NUM_ACC, Color.Black);
+            TextChItemTextChangeColor(ch, CONFIG.TXT_NUM_SPD, Color.Black);
+            TextChItemTextChangeColor(ch, CONFIG.TXT_NUM_DISP, Color.Black);
             // Only acceleration is tested for the -1 sentinel. Callers either pass all three real
             // values or all three -1.
             if(acceleration == -1) {
                 // 加速度・速度・変位の値
-                acceleration = doubleTryParse(ch, 2);
-                speed = doubleTryParse(ch, 3);
-                displacement = doubleTryParse(ch, 4);
+                acceleration = doubleTryParse(ch, CONFIG.TXT_NUM_ACC);
+                speed = doubleTryParse(ch, CONFIG.TXT_NUM_SPD);
+                displacement = doubleTryParse(ch, CONFIG.TXT_NUM_DISP);
             }
 
             string combinationJudge = "-";
             //組み合わせ算出
             if(textChItem[ch, 0].Text.Equals(CONFIG.VIBRATION_OUTPUT_THREE_AXES_INDIVIDUALLY)) {
                 if(category == 2) {
-                    string accelerationJudge = judgeValue(ch, 2, acceleration, maxA, maxB, maxC);//レイアウトが変更になると変える必要あり
-                    string speedJudge = judgeValue(ch, 3, speed, maxA, maxB, maxC);
-                    string displacementJudge = judgeValue(ch, 4, displacement, maxA, maxB, maxC);
+                    string accelerationJudge = judgeValue(ch, CONFIG.TXT_NUM_ACC, acceleration, maxA, maxB, maxC);//レイアウトが変更になると変える必要あり
+                    string speedJudge = judgeValue(ch, CONFIG.TXT_NUM_SPD, speed, maxA, maxB, maxC);
+                    string displacementJudge = judgeValue(ch, CONFIG.TXT_NUM_DISP, displacement, maxA, maxB, maxC);
                     // The grades are compared by first character, so 'D' > 'C' > 'B' > 'A' > '-'
                     // gives the worst axis. Example: A, C, B gives C. On a tie the later axis
                     // wins, which shows the same letter anyway.
@@ -473,15 +473,15 @@ namespace VibrationDemoApp {
                 switch(category) {
                     case 1/*加速度*/:
                         compoValue = acceleration;
-                        viewpos = 2;
+                        viewpos = CONFIG.TXT_NUM_ACC;
                         break;
                     case 2/*速度*/:
                         compoValue = speed;
-                        viewpos = 3;
+                        viewpos = CONFIG.TXT_NUM_SPD;
                         break;
                     case 3/*変位*/:
                         compoValue = displacement;
-                        viewpos = 4;
+                        viewpos = CONFIG.TXT_NUM_DISP;
                         break;
                     case 0:
                         //なしの場合は無視
@@ -493,11 +493,11 @@ namespace VibrationDemoApp {
             }
 
             //組み合わせ値の表示
-            TextChItemText(ch, 1, combinationJudge);
+            TextChItemText(ch, CONFIG.TXT_NUM_JUDG, combinationJudge);
             if(combinationJudge == "C") {
-                TextChItemTextChangeBackColor(ch, 1, Color.Yellow);
+                TextChItemTextChangeBackColor(ch, CONFIG.TXT_NUM_JUDG, Color.Yellow);
             } else if(combinationJudge == "D") {
-                TextChItemTextChangeBackColor(ch, 1, Color.Red);
+                TextChItemTextChangeBackColor(ch, CONFIG.TXT_NUM_JUDG, Color.Red);
             }
 
             if(judgeOnly) {
@@ -921,16 +921,16 @@ namespace VibrationDemoApp {
 
             if(foundCh != -1) {
                 switch(foundIdx) {
-                    case 2://加速度
+                    case CONFIG.TXT_NUM_ACC://加速度
                         myCurve = curve[foundCh];
                         break;
-                    case 3://速度
+                    case CONFIG.TXT_NUM_SPD://速度
                         myCurve = curveSpeed[foundCh];
                         break;
-                    case 4://変位
+                    case CONFIG.TXT_NUM_DISP://変位
                         myCurve = curveDisplacement[foundCh];
                         break;
-                    case 5://温度
+                    case CONFIG.TXT_NUM_TEMP://温度
                         myCurve = curve2[foundCh];
                         break;
                     default:
@@ -1115,8 +1115,8 @@ namespace VibrationDemoApp {
                             CheckBoxDispChText(chIndex, false);
                             CheckBoxDispChCheck(chIndex, false);
 
-                            TextChItemTextChangeBackColor(chIndex, 1, Color.White);//背景のみ戻す
-                            TextChItemText(chIndex, 0, "");//項目欄をクリアする
+                            TextChItemTextChangeBackColor(chIndex, CONFIG.TXT_NUM_JUDG, Color.White);//背景のみ戻す
+                            TextChItemText(chIndex, CONFIG.TXT_NUM_OUT, "");//項目欄をクリアする
 
                         }
                         //グラフを再描画する
@@ -1349,10 +1349,10 @@ namespace VibrationDemoApp {
                 for(int i = 0; i < CONFIG.TXT_MAX; i++) {
                     this.textChItem[ch, i].Text = "";
                 }
-                TextChItemTextChangeBackColor(ch, 1, Color.White);
-                TextChItemTextChangeColor(ch, 2, Color.Black);
-                TextChItemTextChangeColor(ch, 3, Color.Black);
-                TextChItemTextChangeColor(ch, 4, Color.Black);
+                TextChItemTextChangeBackColor(ch, CONFIG.TXT_NUM_JUDG, Color.White);
+                TextChItemTextChangeColor(ch, CONFIG.TXT_NUM_ACC, Color.Black);
+                TextChItemTextChangeColor(ch, CONFIG.TXT_NUM_SPD, Color.Black);
+                TextChItemTextChangeColor(ch, CONFIG.TXT_NUM_DISP, Color.Black);
             }
 
             ThisRefresh();
@@ -1399,18 +1399,18 @@ namespace VibrationDemoApp {
             int ch = (int)o;
 
 
-            TextChItemBackColor(ch, 2, SystemColors.GradientInactiveCaption);
-            TextChItemBackColor(ch, 3, SystemColors.GradientInactiveCaption);
-            TextChItemBackColor(ch, 4, SystemColors.GradientInactiveCaption);
+            TextChItemBackColor(ch, CONFIG.TXT_NUM_ACC, SystemColors.GradientInactiveCaption);
+            TextChItemBackColor(ch, CONFIG.TXT_NUM_SPD, SystemColors.GradientInactiveCaption);
+            TextChItemBackColor(ch, CONFIG.TXT_NUM_DISP, SystemColors.GradientInactiveCaption);
 
             Thread.Sleep(int.Parse(owner.option.flashTime));
             if(owner.isQuit) {
                 return;
             }
 
-            TextChItemBackColor(ch, 2, SystemColors.Window);
-            TextChItemBackColor(ch, 3, SystemColors.Window);
-            TextChItemBackColor(ch, 4, SystemColors.Window);
+            TextChItemBackColor(ch, CONFIG.TXT_NUM_ACC, SystemColors.Window);
+            TextChItemBackColor(ch, CONFIG.TXT_NUM_SPD, SystemColors.Window);
+            TextChItemBackColor(ch, CONFIG.TXT_NUM_DISP, SystemColors.Window);
         }
         //--------フォームのリフレッシュ--------
         /// <summary>
@@ -1738,24 +1738,24 @@ namespace VibrationDemoApp {
                                             }
                                             first = false;
                                         }
-                                        TextChItemText(ch, 2, acceleration.ToString("f3"));
-                                        TextChItemText(ch, 3, speed.ToString("f3"));
-                                        TextChItemText(ch, 4, displacement.ToString("f3"));
+                                        TextChItemText(ch, CONFIG.TXT_NUM_ACC, acceleration.ToString("f3"));
+                                        TextChItemText(ch, CONFIG.TXT_NUM_SPD, speed.ToString("f3"));
+                                        TextChItemText(ch, CONFIG.TXT_NUM_DISP, displacement.ToString("f3"));
                                         if(kind.Equals("00")) {
                                             control = 0;
-                                            TextChItemText(ch, 0, config.ITEM_VIBRATION_OUTPUT[0]);
+                                            TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[0]);
                                         } else if(kind.Equals("02")) {
                                             control = 2;
-                                            TextChItemText(ch, 0, config.ITEM_VIBRATION_OUTPUT[1]);
+                                            TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[1]);
                                         } else if(kind.Equals("03")) {
                                             control = 3;
-                                            TextChItemText(ch, 0, config.ITEM_VIBRATION_OUTPUT[2]);
+                                            TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[2]);
                                         } else if(kind.Equals("04")) {
                                             control = 4;
-                                            TextChItemText(ch, 0, config.ITEM_VIBRATION_OUTPUT[3]);
+                                            TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[3]);
                                         } else if(kind.Equals("05")) {
                                             control = 5;
-                                            TextChItemText(ch, 0, config.ITEM_VIBRATION_OUTPUT[4]);
+                                            TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[4]);
                                         }
                                         // Each value update starts a new thread to flash the
                                         // cells. Flashing must not block the receive thread while
@@ -1773,9 +1773,9 @@ namespace VibrationDemoApp {
                                             viewAllThreshold(ch, acceleration, speed, displacement, true);
                                         }
                                     } else {
-                                        TextChItemText(ch, 2, "ERROR");
-                                        TextChItemText(ch, 3, "ERROR");
-                                        TextChItemText(ch, 4, "ERROR");
+                                        TextChItemText(ch, CONFIG.TXT_NUM_ACC, "ERROR");
+                                        TextChItemText(ch, CONFIG.TXT_NUM_SPD, "ERROR");
+                                        TextChItemText(ch, CONFIG.TXT_NUM_DISP, "ERROR");
                                         Thread trFlush = new Thread(new ParameterizedThreadStart(flush3));
                                         trFlush.Start(ch);
                                     }
@@ -1797,20 +1797,20 @@ namespace VibrationDemoApp {
                                             }
                                             first = false;
                                         }
-                                        TextChItemText(ch, 5, temperature.ToString("f1"));
+                                        TextChItemText(ch, CONFIG.TXT_NUM_TEMP, temperature.ToString("f1"));
                                         chAndPos flushPos;
                                         flushPos.ch = ch;
-                                        flushPos.pos = 5;
+                                        flushPos.pos = CONFIG.TXT_NUM_TEMP;
                                         Thread trFlush = new Thread(new ParameterizedThreadStart(flush));
                                         trFlush.Start(flushPos);
                                         if(owner.isRecording) {
                                             recordData(thisTime, key.ToString(), 1, temperature.ToString("f1"), "", "");
                                         }
                                     } else {
-                                        TextChItemText(ch, 5, "ERROR");
+                                        TextChItemText(ch, CONFIG.TXT_NUM_TEMP, "ERROR");
                                         chAndPos flushPos;
                                         flushPos.ch = ch;
-                                        flushPos.pos = 5;
+                                        flushPos.pos = CONFIG.TXT_NUM_TEMP;
                                         Thread trFlush = new Thread(new ParameterizedThreadStart(flush));
                                         trFlush.Start(flushPos);
                                     }
