@@ -1100,10 +1100,10 @@ namespace VibrationDemoApp {
                             CheckBoxDispChCheck(chIndex, true);
                         } else {
                             //ラベルと配列配下のコントロールもすべて初期値に戻す
-                            graphRemove(chIndex, graphPane, true, 0);
-                            graphRemove(chIndex, graphPane, true, 3);
-                            graphRemove(chIndex, graphPane, true, 1);
-                            graphRemove(chIndex, graphPane, true, 2);
+                            graphRemove(chIndex, graphPane, true, CONFIG.NUM_ITEM_VIBRATION_X_ACC);
+                            graphRemove(chIndex, graphPane, true, CONFIG.NUM_ITEM_VIBRATION_TEMP);
+                            graphRemove(chIndex, graphPane, true, CONFIG.NUM_ITEM_VIBRATION_Y_SPD);
+                            graphRemove(chIndex, graphPane, true, CONFIG.NUM_ITEM_VIBRATION_Z_DISP);
                             this.labelCh[chIndex].ForeColor = owner.config.DISSELECT_COLOR;
                             this.comboCh[chIndex].Enabled = true;
                             this.textIdCh[chIndex].Visible = false;
@@ -1226,16 +1226,16 @@ namespace VibrationDemoApp {
             }
             //--加速度・・・0、速度・・・1、変位・・・2、温度・・・3
             switch(item) {
-                case 0:
+                case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
                     AddCurve(curve, graphPane, lineTitle, dict[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
-                case 1:
+                case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
                     AddCurve(curveSpeed, graphPane, lineTitle, dictSpeed[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
-                case 2:
+                case CONFIG.NUM_ITEM_VIBRATION_Z_DISP:
                     AddCurve(curveDisplacement, graphPane, lineTitle, dictDisplacement[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
-                case 3:
+                case CONFIG.NUM_ITEM_VIBRATION_TEMP:
                     AddCurve(curve2, graphPane, lineTitle, dict2[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
             }
@@ -1255,16 +1255,16 @@ namespace VibrationDemoApp {
             //Chに描かれているのはmyCurveの1本のみ
             LineItem myCurve = null;
             switch(item) {
-                case 0:
+                case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
                     myCurve = curve[ch];
                     break;
-                case 1:
+                case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
                     myCurve = curveSpeed[ch];
                     break;
-                case 2:
+                case CONFIG.NUM_ITEM_VIBRATION_Z_DISP:
                     myCurve = curveDisplacement[ch];
                     break;
-                case 3:
+                case CONFIG.NUM_ITEM_VIBRATION_TEMP:
                     myCurve = curve2[ch];
                     break;
             }
@@ -1303,16 +1303,16 @@ namespace VibrationDemoApp {
                     //他のChで利用してるNodeを発見できなかったので、dictのlistを消去
                     if(remove) {
                         switch(item) {
-                            case 0:
+                            case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
                                 dict[nodeId].clear();
                                 break;
-                            case 1:
+                            case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
                                 dictSpeed[nodeId].clear();
                                 break;
-                            case 2:
+                            case CONFIG.NUM_ITEM_VIBRATION_Z_DISP:
                                 dictDisplacement[nodeId].clear();
                                 break;
-                            case 3:
+                            case CONFIG.NUM_ITEM_VIBRATION_TEMP:
                                 dict2[nodeId].clear();
                                 break;
                         }
@@ -2126,21 +2126,21 @@ namespace VibrationDemoApp {
                         SelectMainGraph(i);
                         viewAllThreshold(i, false);//しきい値表示を更新する
                     } else {
-                        graphRemove(i, my, true, 0);
-                        graphRemove(i, my, true, 3);
-                        graphRemove(i, my, true, 1);
-                        graphRemove(i, my, true, 2);
+                        graphRemove(i, my, true, CONFIG.NUM_ITEM_VIBRATION_X_ACC);
+                        graphRemove(i, my, true, CONFIG.NUM_ITEM_VIBRATION_TEMP);
+                        graphRemove(i, my, true, CONFIG.NUM_ITEM_VIBRATION_Y_SPD);
+                        graphRemove(i, my, true, CONFIG.NUM_ITEM_VIBRATION_Z_DISP);
                     }
                 }
                 // 表示項目からY軸タイトル変更
-                if(toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[3]) {
-                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[3];//項目タイトル『温度』
-                } else if(toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[2]) {
-                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[2];//項目タイトル『変位』
-                } else if(toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[1]) {
-                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[1];//項目タイトル『速度』
+                if(toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_TEMP]) {
+                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_TEMP];//項目タイトル『温度』
+                } else if(toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Z_DISP]) {
+                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Z_DISP];//項目タイトル『変位』
+                } else if(toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Y_SPD]) {
+                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Y_SPD];//項目タイトル『速度』
                 } else {
-                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[0];//項目タイトル『加速度』
+                    my.YAxis.Title.Text = owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_X_ACC];//項目タイトル『加速度』
                 }
                 changeAxisY();
                 // The X range is applied last, so fixed-width windows are computed for the curves
@@ -2161,10 +2161,10 @@ namespace VibrationDemoApp {
 
             //ひとまずこのChに描かれていた「総て」のグラフを消す
             //ZedGraphに描いたら次の描画の時に影響があるので
-            graphRemove(tabCh, my, false, 0);
-            graphRemove(tabCh, my, false, 1);
-            graphRemove(tabCh, my, false, 2);
-            graphRemove(tabCh, my, false, 3);
+            graphRemove(tabCh, my, false, CONFIG.NUM_ITEM_VIBRATION_X_ACC);
+            graphRemove(tabCh, my, false, CONFIG.NUM_ITEM_VIBRATION_Y_SPD);
+            graphRemove(tabCh, my, false, CONFIG.NUM_ITEM_VIBRATION_Z_DISP);
+            graphRemove(tabCh, my, false, CONFIG.NUM_ITEM_VIBRATION_TEMP);
             my.Y2Axis.Title.IsVisible = false;
             my.Y2Axis.IsVisible = false;
 
@@ -2173,23 +2173,23 @@ namespace VibrationDemoApp {
             //もし3軸速度の場合
             if(textChItem[tabCh, 0].Text.Equals(CONFIG.VIBRATION_OUTPUT_THREE_AXES_INDIVIDUALLY)) {
                 //表示項目が温度
-                if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[3]) {
-                    graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_TEMP);//温度データ描く
+                if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_TEMP]) {
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_TEMP, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_TEMP);//温度データ描く
                     //表示項目が速度
-                } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[1]) {
-                    graphAdd(tabCh, my, 2, string.Format("Ch{0} : Z軸速度", tabCh + 1));
-                    graphAdd(tabCh, my, 1, string.Format("Ch{0} : Y軸速度", tabCh + 1));
-                    graphAdd(tabCh, my, 0, string.Format("Ch{0} : X軸速度", tabCh + 1));
+                } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Y_SPD]) {
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_Z_DISP, string.Format("Ch{0} : Z軸速度", tabCh + 1));
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_Y_SPD, string.Format("Ch{0} : Y軸速度", tabCh + 1));
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_X_ACC, string.Format("Ch{0} : X軸速度", tabCh + 1));
                 }
             } else {
-                if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[3]) {
-                    graphAdd(tabCh, my, 3, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_TEMP);//温度データ描く
-                } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[2]) {
-                    graphAdd(tabCh, my, 2, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_Z_DISP);//変位だけ
-                } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[1]) {
-                    graphAdd(tabCh, my, 1, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_Y_SPD);//速度だけ
+                if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_TEMP]) {
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_TEMP, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_TEMP);//温度データ描く
+                } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Z_DISP]) {
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_Z_DISP, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_Z_DISP);//変位だけ
+                } else if(this.toolStripComboMainGraph.Text == owner.config.ITEM_VIBRATION[CONFIG.NUM_ITEM_VIBRATION_Y_SPD]) {
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_Y_SPD, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_Y_SPD);//速度だけ
                 } else {
-                    graphAdd(tabCh, my, 0, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_X_ACC);//加速度だけ
+                    graphAdd(tabCh, my, CONFIG.NUM_ITEM_VIBRATION_X_ACC, string.Format("Ch{0} : ", tabCh + 1) + CONFIG.VIBRATION_STR_X_ACC);//加速度だけ
                 }
             }
         }
