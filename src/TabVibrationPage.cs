@@ -1742,19 +1742,19 @@ namespace VibrationDemoApp {
                                         TextChItemText(ch, CONFIG.TXT_NUM_SPD, speed.ToString("f3"));
                                         TextChItemText(ch, CONFIG.TXT_NUM_DISP, displacement.ToString("f3"));
                                         if(kind.Equals("00")) {
-                                            control = 0;
+                                            control = CONFIG.LOG_NUM_OUTPUT_THREE_AXES_SYNTHESIS;
                                             TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[0]);
                                         } else if(kind.Equals("02")) {
-                                            control = 2;
+                                            control = CONFIG.LOG_NUM_OUTPUT_THREE_AXES_INDIVIDUALLY;
                                             TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[1]);
                                         } else if(kind.Equals("03")) {
-                                            control = 3;
+                                            control = CONFIG.LOG_NUM_OUTPUT_X_AXES;
                                             TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[2]);
                                         } else if(kind.Equals("04")) {
-                                            control = 4;
+                                            control = CONFIG.LOG_NUM_OUTPUT_Y_AXES;
                                             TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[3]);
                                         } else if(kind.Equals("05")) {
-                                            control = 5;
+                                            control = CONFIG.LOG_NUM_OUTPUT_Z_AXES;
                                             TextChItemText(ch, CONFIG.TXT_NUM_OUT, config.ITEM_VIBRATION_OUTPUT[4]);
                                         }
                                         // Each value update starts a new thread to flash the
@@ -1804,7 +1804,7 @@ namespace VibrationDemoApp {
                                         Thread trFlush = new Thread(new ParameterizedThreadStart(flush));
                                         trFlush.Start(flushPos);
                                         if(owner.isRecording) {
-                                            recordData(thisTime, key.ToString(), 1, temperature.ToString("f1"), "", "");
+                                            recordData(thisTime, key.ToString(), CONFIG.LOG_NUM_OUTPUT_TEMP, temperature.ToString("f1"), "", "");
                                         }
                                     } else {
                                         TextChItemText(ch, CONFIG.TXT_NUM_TEMP, "ERROR");
@@ -2326,17 +2326,17 @@ namespace VibrationDemoApp {
                         // after the kind column. Three-axis speed first skips 3 columns. Temperature
                         // skips 6 columns and writes one value.
                         switch(control) {
-                            case 0:
-                            case 3:
-                            case 4:
-                            case 5:
+                            case CONFIG.LOG_NUM_OUTPUT_THREE_AXES_SYNTHESIS:
+                            case CONFIG.LOG_NUM_OUTPUT_X_AXES:
+                            case CONFIG.LOG_NUM_OUTPUT_Y_AXES:
+                            case CONFIG.LOG_NUM_OUTPUT_Z_AXES:
                                 sw.Write(data1 + "," + data2 + "," + data3);
                                 break;
-                            case 1:
+                            case CONFIG.LOG_NUM_OUTPUT_TEMP:
                                 recordSkip(sw,6);
                                 sw.Write(data1);
                                 break;
-                            case 2:
+                            case CONFIG.LOG_NUM_OUTPUT_THREE_AXES_INDIVIDUALLY:
                                 recordSkip(sw, 3);
                                 sw.Write(data1 + "," + data2 + "," + data3);
                                 break;
@@ -2362,22 +2362,22 @@ namespace VibrationDemoApp {
         private string GetControlStr(int control) {
             string retStr = "";
             switch(control) {
-                case 0:
+                case CONFIG.LOG_NUM_OUTPUT_THREE_AXES_SYNTHESIS:
                     retStr = CONFIG.VIBRATION_OUTPUT_THREE_AXES_SYNTHESIS;
                     break;
-                case 3:
+                case CONFIG.LOG_NUM_OUTPUT_X_AXES:
                     retStr = CONFIG.VIBRATION_OUTPUT_X_AXES;
                     break;
-                case 4:
+                case CONFIG.LOG_NUM_OUTPUT_Y_AXES:
                     retStr = CONFIG.VIBRATION_OUTPUT_Y_AXES;
                     break;
-                case 5:
+                case CONFIG.LOG_NUM_OUTPUT_Z_AXES:
                     retStr = CONFIG.VIBRATION_OUTPUT_Z_AXES;
                     break;
-                case 1:
+                case CONFIG.LOG_NUM_OUTPUT_TEMP:
                     retStr = CONFIG.VIBRATION_OUTPUT_TEMP;
                     break;
-                case 2:
+                case CONFIG.LOG_NUM_OUTPUT_THREE_AXES_INDIVIDUALLY:
                     retStr = CONFIG.VIBRATION_OUTPUT_THREE_AXES_INDIVIDUALLY;
                     break;
             }
