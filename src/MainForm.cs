@@ -219,7 +219,7 @@ namespace VibrationDemoApp {
       int func = Convert.ToInt32(sFunc, 16);
 
       // Two hex digits give 0 to 255, so this check only rejects address 0xFF.
-      if (0 <= addr && addr <= 254) {
+      if (CONFIG.ID_MIN <= addr && addr <= CONFIG.ID_MAX) {
         switch (func) {
           case 0x16:
             // Only return codes 00 to 05 and FE reach the vibration tab; any other code for

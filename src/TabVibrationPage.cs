@@ -355,7 +355,7 @@ namespace VibrationDemoApp {
             VibrationDemoApp.Properties.Settings1 setting = Properties.Settings1.Default;//各スレッドでSettingが必要らしいので下記で定義しておく
             List<double> maxValueList = new List<double>();
             switch(comb) {
-                case 0:
+                case (int)CONFIG.ListNum.CL1:
                     // The category setting is stored as an int and must be unboxed as int before
                     // it widens to double. Casting it straight to double would throw.
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL1[0]]);
@@ -363,37 +363,37 @@ namespace VibrationDemoApp {
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL1[2]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL1[3]]);
                     break;
-                case 1:
+                case (int)CONFIG.ListNum.CL2:
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL2[0]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL2[1]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL2[2]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL2[3]]);
                     break;
-                case 2:
+                case (int)CONFIG.ListNum.CL3:
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL3[0]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL3[1]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL3[2]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL3[3]]);
                     break;
-                case 3:
+                case (int)CONFIG.ListNum.CL4:
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL4[0]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL4[1]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL4[2]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_CL4[3]]);
                     break;
-                case 4:
+                case (int)CONFIG.ListNum.USR1:
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR1[0]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR1[1]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR1[2]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR1[3]]);
                     break;
-                case 5:
+                case (int)CONFIG.ListNum.USR2:
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR2[0]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR2[1]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR2[2]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR2[3]]);
                     break;
-                case 6:
+                case (int)CONFIG.ListNum.USR3:
                     maxValueList.Add((int)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR3[0]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR3[1]]);
                     maxValueList.Add((double)setting[owner.config.VIBRATION_NAME_TH_SAVE_USR3[2]]);
@@ -955,7 +955,7 @@ namespace VibrationDemoApp {
             if(myCurve != null) {
                 if(my.CurveList.Contains(myCurve)) {
                     myCurve.Line.IsAntiAlias = true;
-                    myCurve.Line.Width = 4;
+                    myCurve.Line.Width = CONFIG.ACTIVE_WIDTH;
                 }
             } else {
                 return;
@@ -976,7 +976,7 @@ namespace VibrationDemoApp {
             if(myCurve != null) {
                 if(my.CurveList.Contains(myCurve)) {
                     myCurve.Line.IsAntiAlias = false;
-                    myCurve.Line.Width = 1;
+                    myCurve.Line.Width = CONFIG.LINE_WIDTH;
                 }
             } else {
                 return;
@@ -1025,7 +1025,7 @@ namespace VibrationDemoApp {
             if(myCurve != null) {
                 if(my.CurveList.Contains(myCurve)) {
                     myCurve.Line.IsAntiAlias = true;
-                    myCurve.Line.Width = 4;
+                    myCurve.Line.Width = CONFIG.ACTIVE_WIDTH;
                 }
             } else {
                 return;
@@ -1039,7 +1039,7 @@ namespace VibrationDemoApp {
             if(myCurve != null) {
                 if(my.CurveList.Contains(myCurve)) {
                     myCurve.Line.IsAntiAlias = false;
-                    myCurve.Line.Width = 1;
+                    myCurve.Line.Width = CONFIG.LINE_WIDTH;
                 }
             } else {
                 return;
@@ -1194,7 +1194,7 @@ namespace VibrationDemoApp {
         /// <param name="ch"></param>
         private void AddCurve(LineItem[] curveArray, GraphPane graphPane, string label, PointPairList points, Color color, SymbolType symbol, int ch) {
             curveArray[ch] = graphPane.AddCurve(label, points, color, symbol);
-            curveArray[ch].Line.Width = 1;
+            curveArray[ch].Line.Width = CONFIG.LINE_WIDTH;
             curveArray[ch].Symbol.Size = SYMBOL_SIZE;
             curveArray[ch].Line.IsVisible = true;
         }
