@@ -41,25 +41,24 @@ namespace VibrationDemoApp {
         private int unitX = 3;
 
         /// <summary>
-        /// Per-node point stores keyed by node ID. dict holds acceleration, dictSpeed speed,
-        /// dictDisplacement displacement and dict2 temperature. receiveFunction always adds a key
-        /// to all four at once, so code that indexes one of them with a known key relies on the
-        /// other three having it too.
+        /// Per-node point stores keyed by node ID, one for each measured quantity.
+        /// receiveFunction always adds a key to all four at once, so code that indexes one of them
+        /// with a known key relies on the other three having it too.
         /// </summary>
-        private Dictionary<int, NodeClass> dict = new Dictionary<int, NodeClass>();
+        private Dictionary<int, NodeClass> dictAcceleration = new Dictionary<int, NodeClass>();
         private Dictionary<int, NodeClass> dictSpeed = new Dictionary<int, NodeClass>();
         private Dictionary<int, NodeClass> dictDisplacement = new Dictionary<int, NodeClass>();
-        private Dictionary<int, NodeClass> dict2 = new Dictionary<int, NodeClass>();
+        private Dictionary<int, NodeClass> dictTemperature = new Dictionary<int, NodeClass>();
         /// <summary>
         /// Combo entry text per node ID, kept sorted so the sort and refresh handlers can rebuild
         /// the channel combos in ID order.
         /// </summary>
         private SortedDictionary<int, string> dictIdList = new SortedDictionary<int, string>();
 
-        private LineItem[] curve = new LineItem[CONFIG.CH_MAX];
+        private LineItem[] curveAcceleration = new LineItem[CONFIG.CH_MAX];
         private LineItem[] curveSpeed = new LineItem[CONFIG.CH_MAX];
         private LineItem[] curveDisplacement = new LineItem[CONFIG.CH_MAX];
-        private LineItem[] curve2 = new LineItem[CONFIG.CH_MAX];
+        private LineItem[] curveTemperature = new LineItem[CONFIG.CH_MAX];
 
         private ContextMenuStrip[] contextMenu = new ContextMenuStrip[CONFIG.CH_MAX];
         private ToolStripMenuItem[] contextItemSort = new ToolStripMenuItem[CONFIG.CH_MAX];
@@ -922,7 +921,7 @@ namespace VibrationDemoApp {
             if(foundCh != -1) {
                 switch(foundIdx) {
                     case CONFIG.TXT_NUM_ACC://加速度
-                        myCurve = curve[foundCh];
+                        myCurve = curveAcceleration[foundCh];
                         break;
                     case CONFIG.TXT_NUM_SPD://速度
                         myCurve = curveSpeed[foundCh];
@@ -931,7 +930,7 @@ namespace VibrationDemoApp {
                         myCurve = curveDisplacement[foundCh];
                         break;
                     case CONFIG.TXT_NUM_TEMP://温度
-                        myCurve = curve2[foundCh];
+                        myCurve = curveTemperature[foundCh];
                         break;
                     default:
                         return null;
@@ -1003,7 +1002,7 @@ namespace VibrationDemoApp {
             if(foundCh != -1) {
                 switch(ToolStripComboMainGraph()) {
                     case CONFIG.VIBRATION_STR_X_ACC:
-                        myCurve = curve[foundCh];//加速度
+                        myCurve = curveAcceleration[foundCh];//加速度
                         break;
                     case CONFIG.VIBRATION_STR_Y_SPD:
                         myCurve = curveSpeed[foundCh];//速度
@@ -1012,7 +1011,7 @@ namespace VibrationDemoApp {
                         myCurve = curveDisplacement[foundCh];//変位
                         break;
                     case CONFIG.VIBRATION_STR_TEMP://温度
-                        myCurve = curve2[foundCh];
+                        myCurve = curveTemperature[foundCh];
                         break;
                 }
             }
@@ -1227,7 +1226,7 @@ namespace VibrationDemoApp {
             //--加速度・・・0、速度・・・1、変位・・・2、温度・・・3
             switch(item) {
                 case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
-                    AddCurve(curve, graphPane, lineTitle, dict[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
+                    AddCurve(curveAcceleration, graphPane, lineTitle, dictAcceleration[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
                     AddCurve(curveSpeed, graphPane, lineTitle, dictSpeed[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
@@ -1236,7 +1235,7 @@ namespace VibrationDemoApp {
                     AddCurve(curveDisplacement, graphPane, lineTitle, dictDisplacement[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_TEMP:
-                    AddCurve(curve2, graphPane, lineTitle, dict2[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
+                    AddCurve(curveTemperature, graphPane, lineTitle, dictTemperature[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
                     break;
             }
             return sensor;
@@ -1256,7 +1255,7 @@ namespace VibrationDemoApp {
             LineItem myCurve = null;
             switch(item) {
                 case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
-                    myCurve = curve[ch];
+                    myCurve = curveAcceleration[ch];
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
                     myCurve = curveSpeed[ch];
@@ -1265,7 +1264,7 @@ namespace VibrationDemoApp {
                     myCurve = curveDisplacement[ch];
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_TEMP:
-                    myCurve = curve2[ch];
+                    myCurve = curveTemperature[ch];
                     break;
             }
 
@@ -1304,7 +1303,7 @@ namespace VibrationDemoApp {
                     if(remove) {
                         switch(item) {
                             case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
-                                dict[nodeId].clear();
+                                dictAcceleration[nodeId].clear();
                                 break;
                             case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
                                 dictSpeed[nodeId].clear();
@@ -1313,7 +1312,7 @@ namespace VibrationDemoApp {
                                 dictDisplacement[nodeId].clear();
                                 break;
                             case CONFIG.NUM_ITEM_VIBRATION_TEMP:
-                                dict2[nodeId].clear();
+                                dictTemperature[nodeId].clear();
                                 break;
                         }
                     }
@@ -1326,15 +1325,15 @@ namespace VibrationDemoApp {
         /// </summary>
         public void graphClear() {
             //NodeClassのリストをすべてきれいにする
-            Dictionary<int, NodeClass>.KeyCollection keys = this.dict.Keys;
+            Dictionary<int, NodeClass>.KeyCollection keysAcceleration = this.dictAcceleration.Keys;
             // Reading the keys without changing the collection, so walking by index while clearing
             // each NodeClass is allowed.
-            for(int i = 0; i < keys.Count; i++) {
-                this.dict[keys.ElementAt(i)].clear();
+            for(int i = 0; i < keysAcceleration.Count; i++) {
+                this.dictAcceleration[keysAcceleration.ElementAt(i)].clear();
             }
-            Dictionary<int, NodeClass>.KeyCollection keys2 = this.dict2.Keys;
-            for(int i = 0; i < keys2.Count; i++) {
-                this.dict2[keys2.ElementAt(i)].clear();
+            Dictionary<int, NodeClass>.KeyCollection keysTemperature = this.dictTemperature.Keys;
+            for(int i = 0; i < keysTemperature.Count; i++) {
+                this.dictTemperature[keysTemperature.ElementAt(i)].clear();
             }
             Dictionary<int, NodeClass>.KeyCollection keysSpeed = this.dictSpeed.Keys;
             for(int i = 0; i < keysSpeed.Count; i++) {
@@ -1572,10 +1571,10 @@ namespace VibrationDemoApp {
             }
 
             //記憶する処理も下記のClearで初期化
-            dict.Clear();
+            dictAcceleration.Clear();
             dictSpeed.Clear();
             dictDisplacement.Clear();
-            dict2.Clear();
+            dictTemperature.Clear();
             dictIdList.Clear();
 
             for(int i = 0; i < CONFIG.CH_MAX; i++) {
@@ -1683,15 +1682,15 @@ namespace VibrationDemoApp {
             Convert.ToInt32(str.Substring(str.IndexOf("IDX:", 0) + 6, 2), 16);
             lock(lockObj) {
                 //初めてのノードなら登録する
-                if(!dict.ContainsKey(key)) {
-                    NodeClass node = new NodeClass(key, sensName);
-                    dict.Add(key, node);
+                if(!dictAcceleration.ContainsKey(key)) {
+                    NodeClass nodeAcceleration = new NodeClass(key, sensName);
+                    dictAcceleration.Add(key, nodeAcceleration);
                     NodeClass nodeSpeed = new NodeClass(key, sensName);
                     dictSpeed.Add(key, nodeSpeed);
                     NodeClass nodeDisplacement = new NodeClass(key, sensName);
                     dictDisplacement.Add(key, nodeDisplacement);
-                    NodeClass node2 = new NodeClass(key, sensName);
-                    dict2.Add(key, node2);
+                    NodeClass nodeTemperature = new NodeClass(key, sensName);
+                    dictTemperature.Add(key, nodeTemperature);
                     string item = key.ToString() + ":" + sensName;
                     for(int i = 0; i < CONFIG.CH_MAX; i++) {
                         ComboChItemAdd(i, item);
@@ -1730,11 +1729,11 @@ namespace VibrationDemoApp {
                                         speed /= 1000d;
                                         displacement /= 1000d;
                                         if(first) {
-                                            dict[key].addPoint(owner.secCount, acceleration, thisTime);
+                                            dictAcceleration[key].addPoint(owner.secCount, acceleration, thisTime);
                                             dictSpeed[key].addPoint(owner.secCount, speed, thisTime);
                                             dictDisplacement[key].addPoint(owner.secCount, displacement, thisTime);
                                             if(int.TryParse(bldStr, out bld)) {
-                                                dict[key].setBld(bld);
+                                                dictAcceleration[key].setBld(bld);
                                             }
                                             first = false;
                                         }
@@ -1789,11 +1788,11 @@ namespace VibrationDemoApp {
                                             temperature *= -1d;
                                         }
                                         if(first) {
-                                            dict2[key].addPoint(owner.secCount, temperature, thisTime);
+                                            dictTemperature[key].addPoint(owner.secCount, temperature, thisTime);
                                             if(int.TryParse(bldStr, out bld)) {
                                                 // The building code is stored on the acceleration
                                                 // node even for a temperature frame.
-                                                dict[key].setBld(bld);
+                                                dictAcceleration[key].setBld(bld);
                                             }
                                             first = false;
                                         }
@@ -1855,13 +1854,13 @@ namespace VibrationDemoApp {
                     symbol3 = SymbolType.None;
                     symbol4 = SymbolType.None;
                 }
-                if(my.CurveList.Contains(curve[i])) {
-                    curve[i].Symbol = new Symbol(symbol1, owner.config.GRAPH_COLOR_CH[i]);
-                    curve[i].Symbol.Size = SYMBOL_SIZE;
+                if(my.CurveList.Contains(curveAcceleration[i])) {
+                    curveAcceleration[i].Symbol = new Symbol(symbol1, owner.config.GRAPH_COLOR_CH[i]);
+                    curveAcceleration[i].Symbol.Size = SYMBOL_SIZE;
                 }
-                if(my.CurveList.Contains(curve2[i])) {
-                    curve2[i].Symbol = new Symbol(symbol2, owner.config.GRAPH_COLOR_CH[i]);
-                    curve2[i].Symbol.Size = SYMBOL_SIZE;
+                if(my.CurveList.Contains(curveTemperature[i])) {
+                    curveTemperature[i].Symbol = new Symbol(symbol2, owner.config.GRAPH_COLOR_CH[i]);
+                    curveTemperature[i].Symbol.Size = SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveDisplacement[i])) {
                     curveDisplacement[i].Symbol = new Symbol(symbol3, owner.config.GRAPH_COLOR_CH[i]);
@@ -2230,7 +2229,7 @@ namespace VibrationDemoApp {
                 if(owner.dictIdLabel.ContainsKey(nodeId)) {
                     dictIdList[nodeId] = nodeId + " " + owner.dictIdLabel[nodeId];
                 } else {
-                    dictIdList[nodeId] = nodeId + ":" + dict[nodeId].getSensName();
+                    dictIdList[nodeId] = nodeId + ":" + dictAcceleration[nodeId].getSensName();
                 }
             }
 
