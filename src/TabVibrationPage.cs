@@ -1368,7 +1368,7 @@ namespace VibrationDemoApp {
         /// 指定されたラベル・テキストをフラッシュさせる
         /// </summary>
         /// <param name="o"></param>
-        public void flush(Object o) {
+        public void flash(Object o) {
             if(owner.isQuit || !owner.option.isFlash) {
                 return;
             }
@@ -1390,7 +1390,7 @@ namespace VibrationDemoApp {
         /// ３軸速度の場合のフラッシュ処理
         /// </summary>
         /// <param name="o"></param>
-        public void flush3(Object o) {
+        public void flash3(Object o) {
             if(owner.isQuit || !owner.option.isFlash) {
                 return;
             }
@@ -1759,8 +1759,8 @@ namespace VibrationDemoApp {
                                         // Each value update starts a new thread to flash the
                                         // cells. Flashing must not block the receive thread while
                                         // it holds the lock.
-                                        Thread trFlush = new Thread(new ParameterizedThreadStart(flush3));
-                                        trFlush.Start(ch);
+                                        Thread trFlash = new Thread(new ParameterizedThreadStart(flash3));
+                                        trFlash.Start(ch);
                                         if(owner.isRecording) {
                                             recordData(thisTime, key.ToString(), control, acceleration.ToString("f3"), speed.ToString("f3"), displacement.ToString("f3"));
                                         }
@@ -1775,8 +1775,8 @@ namespace VibrationDemoApp {
                                         TextChItemText(ch, CONFIG.TXT_NUM_ACC, "ERROR");
                                         TextChItemText(ch, CONFIG.TXT_NUM_SPD, "ERROR");
                                         TextChItemText(ch, CONFIG.TXT_NUM_DISP, "ERROR");
-                                        Thread trFlush = new Thread(new ParameterizedThreadStart(flush3));
-                                        trFlush.Start(ch);
+                                        Thread trFlash = new Thread(new ParameterizedThreadStart(flash3));
+                                        trFlash.Start(ch);
                                     }
                                 } else if(kind.Equals("01")) {
                                     //温度
@@ -1797,21 +1797,21 @@ namespace VibrationDemoApp {
                                             first = false;
                                         }
                                         TextChItemText(ch, CONFIG.TXT_NUM_TEMP, temperature.ToString("f1"));
-                                        chAndPos flushPos;
-                                        flushPos.ch = ch;
-                                        flushPos.pos = CONFIG.TXT_NUM_TEMP;
-                                        Thread trFlush = new Thread(new ParameterizedThreadStart(flush));
-                                        trFlush.Start(flushPos);
+                                        chAndPos flashPos;
+                                        flashPos.ch = ch;
+                                        flashPos.pos = CONFIG.TXT_NUM_TEMP;
+                                        Thread trFlash = new Thread(new ParameterizedThreadStart(flash));
+                                        trFlash.Start(flashPos);
                                         if(owner.isRecording) {
                                             recordData(thisTime, key.ToString(), CONFIG.LOG_NUM_OUTPUT_TEMP, temperature.ToString("f1"), "", "");
                                         }
                                     } else {
                                         TextChItemText(ch, CONFIG.TXT_NUM_TEMP, "ERROR");
-                                        chAndPos flushPos;
-                                        flushPos.ch = ch;
-                                        flushPos.pos = CONFIG.TXT_NUM_TEMP;
-                                        Thread trFlush = new Thread(new ParameterizedThreadStart(flush));
-                                        trFlush.Start(flushPos);
+                                        chAndPos flashPos;
+                                        flashPos.ch = ch;
+                                        flashPos.pos = CONFIG.TXT_NUM_TEMP;
+                                        Thread trFlash = new Thread(new ParameterizedThreadStart(flash));
+                                        trFlash.Start(flashPos);
                                     }
                                 }
                             }
