@@ -33,7 +33,7 @@ namespace VibrationDemoApp {
         private Label[] textIdCh = new Label[CONFIG.CH_MAX];
         private ComboBox[] comboThCh = new ComboBox[CONFIG.CH_MAX];
 
-        private Font f = new Font("MS UI Gothic", 9f, FontStyle.Bold);
+        private Font itemFont = new Font("MS UI Gothic", 9f, FontStyle.Bold);
         /// <summary>
         /// X axis unit code: 0 seconds, 1 minutes, 2 hours, 3 date/time. This code also picks the
         /// point list from NodeClass.getPointPair and the axis title from GRAPH_XAXIS_TITLE.
@@ -91,7 +91,7 @@ namespace VibrationDemoApp {
         private delegate int ComboIndexDelegate(int ch);
         private delegate string GetTextChItemDelegate(int iCh, int iPos);
         private delegate void GraphObjListAddDelegate(GraphObj thBox);
-        private delegate void GraphObjListRemoveAllDelegate(Predicate<GraphObj> matc);
+        private delegate void GraphObjListRemoveAllDelegate(Predicate<GraphObj> match);
         private delegate void GraphViewAxisChangeDelegate();
         private delegate void GraphViewRefreshDelegate();
         private delegate void TextChItemBackColorDelegate(int iCh, int iPos, Color c);
@@ -232,7 +232,7 @@ namespace VibrationDemoApp {
                 labelItem[i].AutoSize = false;
                 labelItem[i].Size = new System.Drawing.Size(118, 12);
                 labelItem[i].TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-                labelItem[i].Font = f;
+                labelItem[i].Font = itemFont;
                 this.Controls.Add(labelItem[i]);
             }
             // Only as many row titles as ITEM_TITLE_VIBRATION holds are filled. refreshItem hides
@@ -318,7 +318,7 @@ namespace VibrationDemoApp {
                     textChItem[i, j].ReadOnly = true;
                     textChItem[i, j].TextAlign = HorizontalAlignment.Center;
                     textChItem[i, j].BackColor = SystemColors.Window;
-                    textChItem[i, j].Font = f;
+                    textChItem[i, j].Font = itemFont;
 
                     this.Controls.Add(textChItem[i, j]);
 
@@ -1217,25 +1217,25 @@ namespace VibrationDemoApp {
 
             int sensor = int.Parse(strTmp);
 
-            SymbolType symbolCh1;
+            SymbolType symbol;
             if(isSymbol) {
-                symbolCh1 = symbolCh[ch];
+                symbol = symbolCh[ch];
             } else {
-                symbolCh1 = SymbolType.None;
+                symbol = SymbolType.None;
             }
             //--加速度・・・0、速度・・・1、変位・・・2、温度・・・3
             switch(item) {
                 case CONFIG.NUM_ITEM_VIBRATION_X_ACC:
-                    AddCurve(curveAcceleration, graphPane, lineTitle, dictAcceleration[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
+                    AddCurve(curveAcceleration, graphPane, lineTitle, dictAcceleration[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol, ch);
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_Y_SPD:
-                    AddCurve(curveSpeed, graphPane, lineTitle, dictSpeed[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
+                    AddCurve(curveSpeed, graphPane, lineTitle, dictSpeed[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol, ch);
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_Z_DISP:
-                    AddCurve(curveDisplacement, graphPane, lineTitle, dictDisplacement[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
+                    AddCurve(curveDisplacement, graphPane, lineTitle, dictDisplacement[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol, ch);
                     break;
                 case CONFIG.NUM_ITEM_VIBRATION_TEMP:
-                    AddCurve(curveTemperature, graphPane, lineTitle, dictTemperature[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbolCh1, ch);
+                    AddCurve(curveTemperature, graphPane, lineTitle, dictTemperature[sensor].getPointPair(unitX), owner.config.GRAPH_COLOR_CH[ch], symbol, ch);
                     break;
             }
             return sensor;
@@ -1641,8 +1641,8 @@ namespace VibrationDemoApp {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void toolStripComboMinY_TextChanged(object sender, EventArgs e) {
-            double com;
-            if(!this.toolStripComboMinY.Text.Equals("") && double.TryParse(toolStripComboMinY.Text, out com)) {
+            double min;
+            if(!this.toolStripComboMinY.Text.Equals("") && double.TryParse(toolStripComboMinY.Text, out min)) {
                 owner.option.minY[0] = toolStripComboMinY.Text;
                 changeAxisY();
 
@@ -1840,34 +1840,28 @@ namespace VibrationDemoApp {
 
             menuItemDisplaySymbol.Checked = isSymbol;
 
-            SymbolType symbol1, symbol2, symbol3, symbol4;
+            SymbolType symbol;
             GraphPane my = graphView.GraphPane;
             for(int i = 0; i < CONFIG.CH_MAX; i++) {
                 if(isSymbol) {
-                    symbol1 = symbolCh[i];
-                    symbol2 = symbolCh[i];
-                    symbol3 = symbolCh[i];
-                    symbol4 = symbolCh[i];
+                    symbol = symbolCh[i];
                 } else {
-                    symbol1 = SymbolType.None;
-                    symbol2 = SymbolType.None;
-                    symbol3 = SymbolType.None;
-                    symbol4 = SymbolType.None;
+                    symbol = SymbolType.None;
                 }
                 if(my.CurveList.Contains(curveAcceleration[i])) {
-                    curveAcceleration[i].Symbol = new Symbol(symbol1, owner.config.GRAPH_COLOR_CH[i]);
+                    curveAcceleration[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
                     curveAcceleration[i].Symbol.Size = SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveTemperature[i])) {
-                    curveTemperature[i].Symbol = new Symbol(symbol2, owner.config.GRAPH_COLOR_CH[i]);
+                    curveTemperature[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
                     curveTemperature[i].Symbol.Size = SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveDisplacement[i])) {
-                    curveDisplacement[i].Symbol = new Symbol(symbol3, owner.config.GRAPH_COLOR_CH[i]);
+                    curveDisplacement[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
                     curveDisplacement[i].Symbol.Size = SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveSpeed[i])) {
-                    curveSpeed[i].Symbol = new Symbol(symbol4, owner.config.GRAPH_COLOR_CH[i]);
+                    curveSpeed[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
                     curveSpeed[i].Symbol.Size = SYMBOL_SIZE;
                 }
             }
@@ -2012,11 +2006,11 @@ namespace VibrationDemoApp {
         }
         
         //しきい値枠表示以外でしきい値枠を削除する場合に使用
-        private void GraphObjListRemoveAll(Predicate<GraphObj> matc) {
+        private void GraphObjListRemoveAll(Predicate<GraphObj> match) {
             if(InvokeRequired) {
-                BeginInvoke(new GraphObjListRemoveAllDelegate(GraphObjListRemoveAll), new object[] { matc });
+                BeginInvoke(new GraphObjListRemoveAllDelegate(GraphObjListRemoveAll), new object[] { match });
             } else {
-                graphView.GraphPane.GraphObjList.RemoveAll(matc);
+                graphView.GraphPane.GraphObjList.RemoveAll(match);
             }
         }
         private void GraphViewAxisChange() {
