@@ -121,7 +121,6 @@ namespace VibrationDemoApp {
         public TabVibrationPage(MainForm o) {
             InitializeComponent();
             owner = o;
-            Image recordImage = owner.imageRecord;
             setControlArray();
             initGraph(graphView);
             toolStripComboYHeight.SelectedIndex = 0;
@@ -135,7 +134,7 @@ namespace VibrationDemoApp {
             }
             toolStripComboMinY.Text = owner.option.minY[0];
             toolStripComboMaxY.Text = owner.option.maxY[0];
-            toolStripLabelStatus.Image = recordImage;
+            toolStripLabelStatus.Image = owner.imageRecord;
             toolStripComboMainGraph.Items.AddRange(owner.config.ITEM_VIBRATION);
             toolStripComboMainGraph.SelectedIndex = 0;
             initEnd = true;
@@ -839,7 +838,7 @@ namespace VibrationDemoApp {
                         my.XAxis.Scale.Max = tmpMax;
                         //sec
                     } else {
-                        var tmpMax = double.Parse(owner.secCount.ToString());
+                        double tmpMax = owner.secCount;
                         //Minがマイナスになるとき
                         var tmpMin = owner.secCount - int.Parse(ToolStripComboXWidthText());
                         if(tmpMin < 0) {
@@ -1672,7 +1671,6 @@ namespace VibrationDemoApp {
         /// <param name="key">ノードID</param>
         /// <param name="thisTime">受信時刻</param>
         public void receiveFunction(string str, string sensName, int key, DateTime thisTime) {
-            str.Substring(32, 2);
             int bld;
             // MSG: is followed by a 26-character body. [4,2] is the kind, [6,2] a building code,
             // and [8,6] [14,6] [20,6] the three values in thousandths.
@@ -2049,13 +2047,7 @@ namespace VibrationDemoApp {
 
             } else {
 
-                // Both branches assign the same value. The result is the same as a single
-                // assignment.
-                if(checkBoxDispCh[iCh].Enabled != b) {
-                    checkBoxDispCh[iCh].Enabled = b;
-                } else {
-                    checkBoxDispCh[iCh].Enabled = b;
-                }
+                checkBoxDispCh[iCh].Enabled = b;
             }
         }
 
@@ -2088,11 +2080,7 @@ namespace VibrationDemoApp {
 
             } else {
 
-                if(checkCh[iCh].Enabled != b) {
-                    checkCh[iCh].Enabled = b;
-                }else {
-                    checkCh[iCh].Enabled = b;
-                }
+                checkCh[iCh].Enabled = b;
             }
         }
 
