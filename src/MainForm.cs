@@ -279,7 +279,7 @@ namespace VibrationDemoApp {
         // Label files are read and written in code page 932 so they round-trip with saveLabelFile.
         var sr = new System.IO.StreamReader(fileName, Encoding.GetEncoding(932));
         string line;
-        int len;
+        int nodeId;
         int dot = 1;
         int comma = 1;
         while (sr.EndOfStream == false) {
@@ -290,25 +290,25 @@ namespace VibrationDemoApp {
           // numeric, while the row keeps the ID with its dot. The dot must come before the first
           // comma, or the line is treated as an undotted ID.
           if (comma > 0 && dot > 0 && dot < comma) {    // dot 
-            string s = line.Substring(0, comma);
-            string s2 = s.Remove(s.IndexOf("."), 1);
-            if (comma > 0 && int.TryParse(s2, out len)) {
-              string s3 = line.Substring(comma + 1);
+            string id = line.Substring(0, comma);
+            string digits = id.Remove(id.IndexOf("."), 1);
+            if (comma > 0 && int.TryParse(digits, out nodeId)) {
+              string label = line.Substring(comma + 1);
               DataRow row = idTable.NewRow();
-              row["ID"] = s;
-              row["LABEL"] = s3;
+              row["ID"] = id;
+              row["LABEL"] = label;
               idTable.Rows.Add(row);
             }
           } else {
             // Undotted lines are kept only when the text before the first comma parses as an int;
             // lines without a comma, or starting with a comma, are skipped silently.
-            if (comma > 0 && int.TryParse(line.Substring(0, comma), out len)) {
+            if (comma > 0 && int.TryParse(line.Substring(0, comma), out nodeId)) {
               // 正常と仮定
-              string s = line.Substring(0, comma);
-              string s3 = line.Substring(comma + 1);
+              string id = line.Substring(0, comma);
+              string label = line.Substring(comma + 1);
               DataRow row = idTable.NewRow();
-              row["ID"] = s;
-              row["LABEL"] = s3;
+              row["ID"] = id;
+              row["LABEL"] = label;
               idTable.Rows.Add(row);
             }
           }
@@ -383,7 +383,7 @@ namespace VibrationDemoApp {
     public void createDictIdLabel() {
       dictIdLabel.Clear();
       dictIdLabelPowerOrPulse.Clear();
-      int len;
+      int nodeId;
       string label, key;
       for (int i = 0; i < idTable.Rows.Count; i++) {
         key = idTable.Rows[i][0].ToString();
@@ -393,12 +393,12 @@ namespace VibrationDemoApp {
         // duplicates, and empty labels are never stored.
         if (key.IndexOf(".") > 0) {
           key = key.Remove(key.IndexOf("."), 1);
-          if (int.TryParse(key, out len) && !dictIdLabelPowerOrPulse.ContainsKey(len) && !label.Equals("")) {
-            dictIdLabelPowerOrPulse.Add(len, label);
+          if (int.TryParse(key, out nodeId) && !dictIdLabelPowerOrPulse.ContainsKey(nodeId) && !label.Equals("")) {
+            dictIdLabelPowerOrPulse.Add(nodeId, label);
           }
         } else {
-          if (int.TryParse(key, out len) && !dictIdLabel.ContainsKey(len) && !label.Equals("")) {
-            dictIdLabel.Add(len, label);
+          if (int.TryParse(key, out nodeId) && !dictIdLabel.ContainsKey(nodeId) && !label.Equals("")) {
+            dictIdLabel.Add(nodeId, label);
           }
         }
       }
