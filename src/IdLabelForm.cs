@@ -130,7 +130,7 @@ namespace VibrationDemoApp
 		/********************************/
 		// エラーがあったらメッセージ	//
 		/********************************/
-		private void dataGridView1_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
+		private void dataGridView_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
 		{
 			MessageBox.Show(this, "値が不正です。", "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
@@ -252,7 +252,7 @@ namespace VibrationDemoApp
 			this.dataGridView.RowTemplate.Height = 21;
 			this.dataGridView.Size = new System.Drawing.Size(519, 409);
 			this.dataGridView.TabIndex = 0;
-			this.dataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridView1_DataError);
+			this.dataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridView_DataError);
 			// 
 			// btnOk
 			// 

@@ -18,14 +18,14 @@ namespace VibrationDemoApp {
     private MenuStrip menuStrip;
     private ToolStripMenuItem menuItemFile;
     private ToolStripMenuItem menuItemOpenLabelFile;
-    private ToolStripSeparator 終了XToolStripMenuItem;
+    private ToolStripSeparator toolStripSeparator1;
     private ToolStripMenuItem menuItemExit;
     private ToolStripMenuItem menuItemTool;
     private ToolStripMenuItem menuItemRecordData;
     private ToolStripMenuItem menuItemGraphClear;
-    private ToolStripSeparator toolStripMenuItem1;
+    private ToolStripSeparator toolStripSeparator2;
     private ToolStripMenuItem menuItemEditLabel;
-    private ToolStripSeparator toolStripMenuItem2;
+    private ToolStripSeparator toolStripSeparator3;
     private ToolStripMenuItem menuItemOption;
     private OptionForm optionView;
     public CONFIG config = new CONFIG();
@@ -545,14 +545,14 @@ namespace VibrationDemoApp {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.menuItemFile = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemOpenLabelFile = new System.Windows.Forms.ToolStripMenuItem();
-            this.終了XToolStripMenuItem = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItemExit = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemTool = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemRecordData = new System.Windows.Forms.ToolStripMenuItem();
             this.menuItemGraphClear = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItemEditLabel = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.menuItemOption = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl1.SuspendLayout();
             this.menuStrip.SuspendLayout();
@@ -600,7 +600,7 @@ namespace VibrationDemoApp {
             // 
             this.menuItemFile.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuItemOpenLabelFile,
-            this.終了XToolStripMenuItem,
+            this.toolStripSeparator1,
             this.menuItemExit});
             this.menuItemFile.Name = "menuItemFile";
             this.menuItemFile.Size = new System.Drawing.Size(67, 20);
@@ -613,10 +613,10 @@ namespace VibrationDemoApp {
             this.menuItemOpenLabelFile.Text = "IDラベルを開く...";
             this.menuItemOpenLabelFile.Click += new System.EventHandler(this.menuItemOpenLabelFile_Click);
             // 
-            // 終了XToolStripMenuItem
+            // toolStripSeparator1
             // 
-            this.終了XToolStripMenuItem.Name = "終了XToolStripMenuItem";
-            this.終了XToolStripMenuItem.Size = new System.Drawing.Size(147, 6);
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(147, 6);
             // 
             // menuItemExit
             // 
@@ -630,9 +630,9 @@ namespace VibrationDemoApp {
             this.menuItemTool.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuItemRecordData,
             this.menuItemGraphClear,
-            this.toolStripMenuItem1,
+            this.toolStripSeparator2,
             this.menuItemEditLabel,
-            this.toolStripMenuItem2,
+            this.toolStripSeparator3,
             this.menuItemOption});
             this.menuItemTool.Name = "menuItemTool";
             this.menuItemTool.Size = new System.Drawing.Size(60, 20);
@@ -652,10 +652,10 @@ namespace VibrationDemoApp {
             this.menuItemGraphClear.Text = "グラフのクリア";
             this.menuItemGraphClear.Click += new System.EventHandler(this.menuItemGraphClear_Click);
             // 
-            // toolStripMenuItem1
+            // toolStripSeparator2
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(179, 6);
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(179, 6);
             // 
             // menuItemEditLabel
             // 
@@ -664,10 +664,10 @@ namespace VibrationDemoApp {
             this.menuItemEditLabel.Text = "IDラベル編集...";
             this.menuItemEditLabel.Click += new System.EventHandler(this.menuItemEditLabel_Click);
             // 
-            // toolStripMenuItem2
+            // toolStripSeparator3
             // 
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(179, 6);
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(179, 6);
             // 
             // menuItemOption
             // 
