@@ -446,10 +446,8 @@ namespace VibrationDemoApp {
       dialog.FilterIndex = 1;
       dialog.Title = "保存先ファイルの指定";
       dialog.OverwritePrompt = false;
-      // This local startDate hides the field of the same name; the field and the graph time base
-      // are left unchanged.
-      DateTime startDate = DateTime.Now;
-      dialog.FileName = startDate.ToString("yyyyMMdd");
+      DateTime today = DateTime.Now;
+      dialog.FileName = today.ToString("yyyyMMdd");
       if (dialog.ShowDialog() == DialogResult.OK) {
         try {
           // Splitting at the last backslash keeps the trailing backslash on recordFileDir, so the
@@ -465,7 +463,7 @@ namespace VibrationDemoApp {
           if (ss.Length > 8 && int.TryParse(ss.Substring(0, 4), out len) && len > 2000
             && int.TryParse(ss.Substring(4, 2), out len) && (1 <= len && len <= 12)
             && int.TryParse(ss.Substring(6, 2), out len) && (1 <= len && len <= 31)) {
-            string appDate = startDate.ToString("yyyyMMdd");
+            string appDate = today.ToString("yyyyMMdd");
             ss = ss.Remove(0, 8);
             ss = appDate + ss;
             recordFileName = ss;
