@@ -20,7 +20,6 @@ namespace VibrationDemoApp {
         readonly object lockObj = new object();
         public CONFIG config = new CONFIG();
         private bool initEnd = false;
-        private const int SYMBOL_SIZE = 6;
         private MainForm owner;
 
         //--------コントロール配列作成--------
@@ -1193,7 +1192,7 @@ namespace VibrationDemoApp {
         private void AddCurve(LineItem[] curveArray, GraphPane graphPane, string label, PointPairList points, Color color, SymbolType symbol, int ch) {
             curveArray[ch] = graphPane.AddCurve(label, points, color, symbol);
             curveArray[ch].Line.Width = CONFIG.LINE_WIDTH;
-            curveArray[ch].Symbol.Size = SYMBOL_SIZE;
+            curveArray[ch].Symbol.Size = CONFIG.GRAPH_SYMBOL_SIZE;
             curveArray[ch].Line.IsVisible = true;
         }
 
@@ -1848,19 +1847,19 @@ namespace VibrationDemoApp {
                 }
                 if(my.CurveList.Contains(curveAcceleration[i])) {
                     curveAcceleration[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
-                    curveAcceleration[i].Symbol.Size = SYMBOL_SIZE;
+                    curveAcceleration[i].Symbol.Size = CONFIG.GRAPH_SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveTemperature[i])) {
                     curveTemperature[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
-                    curveTemperature[i].Symbol.Size = SYMBOL_SIZE;
+                    curveTemperature[i].Symbol.Size = CONFIG.GRAPH_SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveDisplacement[i])) {
                     curveDisplacement[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
-                    curveDisplacement[i].Symbol.Size = SYMBOL_SIZE;
+                    curveDisplacement[i].Symbol.Size = CONFIG.GRAPH_SYMBOL_SIZE;
                 }
                 if(my.CurveList.Contains(curveSpeed[i])) {
                     curveSpeed[i].Symbol = new Symbol(symbol, owner.config.GRAPH_COLOR_CH[i]);
-                    curveSpeed[i].Symbol.Size = SYMBOL_SIZE;
+                    curveSpeed[i].Symbol.Size = CONFIG.GRAPH_SYMBOL_SIZE;
                 }
             }
             GraphViewRefresh();
