@@ -93,7 +93,7 @@ namespace VibrationDemoApp
 			// ポート番号
 			try
 			{
-				tcp = new TcpClient(ipAddr, int.Parse(portNum));
+				tcp = new TcpClient(ipAddr, iPort);
 				ns = tcp.GetStream();
 				// The pause lets the peer's pending output arrive so that clearNetworkStream can
 				// discard it before parsing starts.
